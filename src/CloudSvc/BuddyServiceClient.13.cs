@@ -1,6 +1,4 @@
 namespace ProjectMosaic.CloudSvc {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class BuddyServiceClient : System.ServiceModel.ClientBase<BuddyService>, BuddyService {
         
         public void MetaData_ApplicationMetaDataValue_SetAsync(string BuddyApplicationName, string BuddyApplicationPassword, string SocketMetaKey, string SocketMetaValue, string MetaLatitude, string MetaLongitude, string ApplicationTag, string RESERVED, object userState) {

@@ -6,8 +6,6 @@ using ProjectMosaic;
 
 namespace ProjectMosaic.CloudSvc {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class BuddyServiceClient : System.ServiceModel.ClientBase<BuddyService>, BuddyService {
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

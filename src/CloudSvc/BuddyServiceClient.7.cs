@@ -4,36 +4,7 @@ namespace ProjectMosaic.CloudSvc
     using System.Collections.ObjectModel;
 
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-
     public partial class BuddyServiceClient : System.ServiceModel.ClientBase<BuddyService>, BuddyService {
-        
-        public event System.EventHandler<Pictures_VirtualAlbum_RemovePhotoCompletedEventArgs> Pictures_VirtualAlbum_RemovePhotoCompleted;
-        
-        public event System.EventHandler<Pictures_VirtualAlbum_UpdatePhotoCompletedEventArgs> Pictures_VirtualAlbum_UpdatePhotoCompleted;
-        
-        public event System.EventHandler<Pictures_Photo_GetCompletedEventArgs> Pictures_Photo_GetCompleted;
-        
-        public event System.EventHandler<Pictures_Photo_DeleteCompletedEventArgs> Pictures_Photo_DeleteCompleted;
-        
-        public event System.EventHandler<Pictures_Photo_AddCompletedEventArgs> Pictures_Photo_AddCompleted;
-        
-        public event System.EventHandler<Pictures_SearchPhotos_NearbyCompletedEventArgs> Pictures_SearchPhotos_NearbyCompleted;
-        
-        public event System.EventHandler<Pictures_SearchPhotos_DataCompletedEventArgs> Pictures_SearchPhotos_DataCompleted;
-
-        public event System.EventHandler<Pictures_ProfilePhoto_GetAllCompletedEventArgs> Pictures_ProfilePhoto_GetAllCompleted;
-        
-        public event System.EventHandler<Pictures_ProfilePhoto_DeleteCompletedEventArgs> Pictures_ProfilePhoto_DeleteCompleted;
-        
-        public event System.EventHandler<Pictures_ProfilePhoto_AddCompletedEventArgs> Pictures_ProfilePhoto_AddCompleted;
-        
-        public event System.EventHandler<Messages_Message_SendCompletedEventArgs> Messages_Message_SendCompleted;
-        
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> OpenCompleted;
-        
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CloseCompleted;
 
         #region MetaData_ApplicationMetaDataCounter_Increment
 

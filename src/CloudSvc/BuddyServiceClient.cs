@@ -748,13 +748,9 @@ namespace ProjectMosaic.CloudSvc {
         
         public event System.EventHandler<GeoLocation_Location_EditCompletedEventArgs> GeoLocation_Location_EditCompleted;
         
-        public event System.EventHandler<GeoLocation_Location_FlagCompletedEventArgs> GeoLocation_Location_FlagCompleted;
-        
         public event System.EventHandler<GeoLocation_Category_GetListCompletedEventArgs> GeoLocation_Category_GetListCompleted;
         
         public event System.EventHandler<GeoLocation_Location_AddCompletedEventArgs> GeoLocation_Location_AddCompleted;
-        
-        public event System.EventHandler<GeoLocation_Location_SearchCompletedEventArgs> GeoLocation_Location_SearchCompleted;
         
         public event System.EventHandler<GeoLocation_Location_CustomSearchCompletedEventArgs> GeoLocation_Location_CustomSearchCompleted;
         
@@ -763,8 +759,6 @@ namespace ProjectMosaic.CloudSvc {
         public event System.EventHandler<GeoLocation_Location_SetTagCompletedEventArgs> GeoLocation_Location_SetTagCompleted;
         
         public event System.EventHandler<GeoLocation_Location_GetFromIDCompletedEventArgs> GeoLocation_Location_GetFromIDCompleted;
-        
-        public event System.EventHandler<Friends_FriendRequest_DenyCompletedEventArgs> Friends_FriendRequest_DenyCompleted;
         
         public event System.EventHandler<Friends_FriendRequest_AddCompletedEventArgs> Friends_FriendRequest_AddCompleted;
         
@@ -787,8 +781,6 @@ namespace ProjectMosaic.CloudSvc {
         public event System.EventHandler<Analytics_DeviceInformation_AddCompletedEventArgs> Analytics_DeviceInformation_AddCompleted;
         
         public event System.EventHandler<Analytics_CrashRecords_AddCompletedEventArgs> Analytics_CrashRecords_AddCompleted;
-        
-        public event System.EventHandler<Service_SecurityToken_RenewCompletedEventArgs> Service_SecurityToken_RenewCompleted;
         
         public event System.EventHandler<Service_DateTime_GetCompletedEventArgs> Service_DateTime_GetCompleted;
         

@@ -9,14 +9,14 @@ namespace ProjectMosaic.CloudSvc {
         /// objects without marshalling. A failed close arrives here as e.Error and is not thrown.
         /// </summary>
         private void OnCloseCompleted(object state) {
-            if ((this.gt != null)) {
+            if ((this.CloseCompleted != null)) {
                 // The base class always passes an InvokeAsyncCompletedEventArgs as state for this
                 // callback, so the direct cast holds. Close has no result, so only Error,
                 // Cancelled and UserState are carried over.
                 System.ServiceModel.ClientBase<ProjectMosaic.CloudSvc.BuddyService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ProjectMosaic.CloudSvc.BuddyService>.InvokeAsyncCompletedEventArgs)(state));
                 // UserState is the same object the caller passed to CloseAsync, which lets
                 // overlapping close requests be told apart.
-                this.gt(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.CloseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
