@@ -2,7 +2,7 @@
 // rules compute with (Vector2, Color, Rectangle, Point), the shared graphics device manager that
 // App.xaml declares, GameTimer and FrameworkDispatcher. Nothing is drawn.
 using System;
-using System.Threading;
+using System.Windows.Threading;
 using Microsoft.Xna.Framework.Graphics;
 
 namespace Microsoft.Xna.Framework
@@ -164,14 +164,12 @@ namespace Microsoft.Xna.Framework
     }
 
     /// <summary>
-    /// While started, raises FrameAction, Update and Draw on the UI thread once per UpdateInterval.
-    /// A tick is posted to the UI dispatcher only when the previous one has run, so a slow UI
-    /// thread skips frames rather than queueing them.
+    /// While started, raises FrameAction, Update and Draw on the UI thread once per UpdateInterval,
+    /// through the dispatcher that was the UI thread's when it started.
     /// </summary>
     public class GameTimer
     {
-        private Timer ticker;
-        private int posted;
+        private int run;
 
         public GameTimer()
         {
@@ -187,37 +185,38 @@ namespace Microsoft.Xna.Framework
 
         public void Start()
         {
-            Stop();
-            ticker = new Timer(Post, null, UpdateInterval, UpdateInterval);
+            int mine = ++run;
+            Schedule(System.Windows.Deployment.Current.Dispatcher, mine);
         }
 
         public void Stop()
         {
-            if (ticker != null)
-            {
-                ticker.Dispose();
-                ticker = null;
-            }
+            run++;
         }
 
-        private void Post(object state)
+        private void Schedule(Dispatcher dispatcher, int mine)
         {
-            if (Interlocked.Exchange(ref posted, 1) == 0)
-                System.Windows.Deployment.Current.Dispatcher.BeginInvoke(new Action(Tick));
+            dispatcher.PostAfter(UpdateInterval, () => Tick(dispatcher, mine));
         }
 
-        private void Tick()
+        private void Tick(Dispatcher dispatcher, int mine)
         {
-            Interlocked.Exchange(ref posted, 0);
-            // A tick posted before Stop does not run after it.
-            if (ticker == null)
+            // A tick due before Stop (or a new Start) does not run after it.
+            if (mine != run)
                 return;
-            if (FrameAction != null)
-                FrameAction(this, EventArgs.Empty);
-            if (Update != null)
-                Update(this, new GameTimerEventArgs());
-            if (Draw != null)
-                Draw(this, new GameTimerEventArgs());
+            try
+            {
+                if (FrameAction != null)
+                    FrameAction(this, EventArgs.Empty);
+                if (Update != null)
+                    Update(this, new GameTimerEventArgs());
+                if (Draw != null)
+                    Draw(this, new GameTimerEventArgs());
+            }
+            finally
+            {
+                Schedule(dispatcher, mine);
+            }
         }
     }
 
