@@ -276,7 +276,7 @@ namespace System.Windows
                 }
                 if (v != null && p.PropertyType == typeof(string))
                 {
-                    v = Convert.ToString(v, CultureInfo.CurrentCulture);
+                    v = System.Convert.ToString(v, CultureInfo.CurrentCulture);
                 }
                 p.SetValue(fe, v, null);
             };
