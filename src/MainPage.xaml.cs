@@ -5,8 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Navigation;
 using Microsoft.Phone.Controls;
-using ProjectMosaic.Resources;
-using ProjectMosaic.Tasks;
 using System.Windows.Media.Animation;
 using Microsoft.Xna.Framework.Media;
 

@@ -16,7 +16,7 @@ namespace System.Windows.Threading
         private readonly Queue<Action> queue = new Queue<Action>();
         private readonly List<KeyValuePair<DateTime, Action>> later = new List<KeyValuePair<DateTime, Action>>();
         private Thread thread;
-        private bool running;
+        private bool running = true;
         private bool busy;
 
         public bool CheckAccess()
@@ -66,7 +66,6 @@ namespace System.Windows.Threading
             lock (gate)
             {
                 thread = Thread.CurrentThread;
-                running = true;
             }
             SynchronizationContext.SetSynchronizationContext(new DispatcherSynchronizationContext(this));
             while (true)
