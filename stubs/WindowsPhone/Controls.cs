@@ -150,11 +150,6 @@ namespace System.Windows.Controls
 
         public List<RowDefinition> RowDefinitions { get; private set; }
 
-        public static int GetRow(UIElement element)
-        {
-            return (int)element.GetValue(RowProperty);
-        }
-
         public static void SetRow(UIElement element, int value)
         {
             element.SetValue(RowProperty, value);

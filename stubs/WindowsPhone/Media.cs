@@ -47,7 +47,6 @@ namespace System.Windows.Media
     public static class Colors
     {
         public static Color Black { get { return Color.FromArgb(255, 0, 0, 0); } }
-        public static Color White { get { return Color.FromArgb(255, 255, 255, 255); } }
         public static Color Transparent { get { return Color.FromArgb(0, 255, 255, 255); } }
     }
 

@@ -74,19 +74,10 @@ namespace System.Windows
             Height = height;
         }
 
-        public Rect(Point location, Size size)
-            : this(location.X, location.Y, size.Width, size.Height)
-        {
-        }
-
         public double X { get; set; }
         public double Y { get; set; }
         public double Width { get; set; }
         public double Height { get; set; }
-        public double Left { get { return X; } }
-        public double Top { get { return Y; } }
-        public double Right { get { return X + Width; } }
-        public double Bottom { get { return Y + Height; } }
 
         public override string ToString()
         {
