@@ -1,11 +1,7 @@
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Ink;
 using System.Windows.Media.Animation;
-using ProjectMosaic.Model;
-using TileCreator;
-using WriteableBitmapEx;
 
 namespace ProjectMosaic.Controls
 {
