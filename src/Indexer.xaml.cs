@@ -6,8 +6,6 @@ using System.Linq;
 using System.Threading;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using System.Windows.Media.Imaging;
 using Microsoft.Phone.Controls;
@@ -188,18 +186,16 @@ namespace ProjectMosaic
                                                     // add image to the slide
                                                     if (numInContactSlide < 100)
                                                     {
-                                                        numInContactSlide++;
                                                         // Integer division happens before the cast, so
-                                                        // Ceiling does nothing here. Item 10 gives row 1 and
-                                                        // column 0, while item 1 gives row 0 and column 1.
-                                                        // Cell (0,0) stays empty and 100 items reach row 10
-                                                        // at y=800, which is past the 800-pixel slide.
+                                                        // Ceiling does nothing here. Item 0 gives row 0 and
+                                                        // column 0, item 10 row 1 and column 0.
                                                         int row = (int)Math.Ceiling((double)(numInContactSlide / 10));
                                                         int column = numInContactSlide % 10;
                                                         // The full-size decoded image is scaled into the
                                                         // 80x80 cell, not the 30x30 resample.
                                                         contactSlide.Blit(new Rect(column * _whOfSlideBlocks, row * _whOfSlideBlocks, _whOfSlideBlocks, _whOfSlideBlocks), temp,
                                                             new Rect(0, 0, temp.PixelWidth, temp.PixelHeight));
+                                                        numInContactSlide++;
 
                                                     }
 
@@ -218,13 +214,12 @@ namespace ProjectMosaic
                                                             PictureType = SourceBlockType.FacebookAvatars
                                                         };
 
-                                                        // The stream is never closed here, so the file
-                                                        // handle stays open until collection. A name left
-                                                        // over from an earlier run is overwritten by
-                                                        // CreateFile.
+                                                        // A name left over from an earlier run is
+                                                        // overwritten by CreateFile.
                                                         var fs = myIsolatedStorage.CreateFile("images\\" + hashIndex.Count);
                                                         resampled.SaveJpeg(fs, 30, 30, 0, 100);
                                                         _totalUsedBytes += fs.Length;
+                                                        fs.Close();
 
                                                         hashIndex.Add(hash);
                                                         numberDone++;
@@ -326,11 +321,11 @@ namespace ProjectMosaic
                                                 // add image to the slide
                                                 if (numInAlbumSlide < 100)
                                                 {
-                                                    numInAlbumSlide++;
                                                     int row = (int)Math.Ceiling((double)(numInAlbumSlide / 10));
                                                     int column = numInAlbumSlide % 10;
                                                     albumSlide.Blit(new Rect(column * _whOfSlideBlocks, row * _whOfSlideBlocks, _whOfSlideBlocks, _whOfSlideBlocks), temp,
                                                         new Rect(0, 0, temp.PixelWidth, temp.PixelHeight));
+                                                    numInAlbumSlide++;
 
                                                 }
 
@@ -352,6 +347,7 @@ namespace ProjectMosaic
                                                     resampled.SaveJpeg(fs,
                                                         30, 30, 0, 100);
                                                     _totalUsedBytes += fs.Length;
+                                                    fs.Close();
 
                                                     hashIndex.Add(hash);
                                                     numberDone++;
@@ -447,11 +443,11 @@ namespace ProjectMosaic
                                                 // add image to the slide
                                                 if (numInPicturesSlide < 100)
                                                 {
-                                                    numInPicturesSlide++;
                                                     int row = (int)Math.Ceiling((double)(numInPicturesSlide / 10));
                                                     int column = numInPicturesSlide % 10;
                                                     picturesSlide.Blit(new Rect(column * _whOfSlideBlocks, row * _whOfSlideBlocks, _whOfSlideBlocks, _whOfSlideBlocks), temp,
                                                         new Rect(0, 0, temp.PixelWidth, temp.PixelHeight));
+                                                    numInPicturesSlide++;
 
                                                 }
 
@@ -470,6 +466,7 @@ namespace ProjectMosaic
                                                     resampled.SaveJpeg(fs,
                                                         30, 30, 0, 100);
                                                     _totalUsedBytes += fs.Length;
+                                                    fs.Close();
 
                                                     hashIndex.Add(hash);
                                                     numberDone++;
@@ -568,19 +565,18 @@ namespace ProjectMosaic
                                         ErrorLogging.LineNumbers += "<br />\r\n56";
 
                                         // The count shown and the warning below 50 come from
-                                        // _totalImagesToLoad, not hashIndex.Count. Failed decodes
-                                        // are therefore still counted as indexed.
-                                        if (_totalImagesToLoad < 50)
+                                        // hashIndex.Count, so failed decodes are not counted.
+                                        if (hashIndex.Count < 50)
                                         {
                                             notEnoughImagesTxt.Visibility = Visibility.Visible;
                                         }
                                         ErrorLogging.LineNumbers += "<br />\r\n57";
 
-                                        numImagesText.Text = _totalImagesToLoad.ToString();
+                                        numImagesText.Text = hashIndex.Count.ToString();
                                         completeBox.Visibility = Visibility.Visible;
 
                                         var param = new Dictionary<string, string>();
-                                        param.Add("Total Number", _totalImagesToLoad.ToString());
+                                        param.Add("Total Number", hashIndex.Count.ToString());
                                         ((App)Application.Current).appSession.tagEvent("Indexed", param);
                                         ErrorLogging.LineNumbers += "<br />\r\n58";
                                     }
