@@ -1,14 +1,114 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.IO.IsolatedStorage;
+using System.Linq;
 using System.Windows.Media.Imaging;
+using Microsoft.Phone;
+using ProjectMosaic.Controls;
 using ProjectMosaic.Data;
 using Xunit;
 using Color = System.Windows.Media.Color;
 
-// Issue 4: the indexing job, and the rules of Data/ImageHashes.
-public class IndexerTests
+// Issue 4: the indexing job on the stand-in phone, and the rules of Data/ImageHashes.
+public class IndexerTests : IDisposable
 {
+    private readonly string home = Path.Combine(Path.GetTempPath(), "phone-" + Guid.NewGuid());
+    private readonly StringWriter output = new StringWriter { NewLine = "\n" };
+    private readonly TextWriter console = Console.Out;
+
+    public IndexerTests()
+    {
+        Environment.SetEnvironmentVariable("PHONE_HOME", home);
+        Console.SetOut(output);
+    }
+
+    public void Dispose()
+    {
+        Phone.Close();
+        Console.SetOut(console);
+        Environment.SetEnvironmentVariable("PHONE_HOME", null);
+        if (Directory.Exists(home))
+            Directory.Delete(home, true);
+    }
+
+    void Put(string file, System.Drawing.Color color)
+    {
+        Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(home, file)));
+        File.WriteAllBytes(Path.Combine(home, file), ((MemoryStream)Png(40, 30, color)).ToArray());
+    }
+
+    static System.Drawing.Color At(string file, int x, int y)
+    {
+        using (var stream = File.OpenRead(file))
+        using (var bitmap = new Bitmap(stream))
+            return bitmap.GetPixel(x, y);
+    }
+
+    static void Near(System.Drawing.Color expected, System.Drawing.Color actual)
+    {
+        Assert.True(Math.Abs(expected.R - actual.R) + Math.Abs(expected.G - actual.G) + Math.Abs(expected.B - actual.B) < 8, expected + " " + actual);
+    }
+
+    [Fact]
+    public void IndexingStoresAThumbnailAndAnEntryPerDecodablePicture()
+    {
+        Put("Contacts/Ann.png", System.Drawing.Color.Red);
+        File.WriteAllText(Path.Combine(home, "Contacts/Ben"), "no picture");
+        File.WriteAllText(Path.Combine(home, "Contacts/Cy.jpg"), "not a picture");
+        Put("Music/Art.png", System.Drawing.Color.Lime);
+        File.WriteAllText(Path.Combine(home, "Music/NoArt.txt"), "no art");
+        Put("Pictures/a.jpg", System.Drawing.Color.Blue);
+        Put("Pictures/b.png", System.Drawing.Color.Yellow);
+        Phone.Start();
+        Phone.Command("tap indexerBtn");
+        for (int i = 0; i < 300 && !output.ToString().Contains("tagEvent Indexed"); i++)
+            Phone.Command("sleep 0.1");
+
+        Assert.Contains("Localytics: tagEvent Indexed {Total Number=4}\n", output.ToString());
+        Phone.Command("show");
+        Assert.Contains("numImagesText TextBlock \"4\"\n", output.ToString());
+        Assert.Contains("notEnoughImagesTxt TextBlock \"not enough images were found to make a good mosaic\"\n", output.ToString());
+        var index = (List<ImageHash>)IsolatedStorageSettings.ApplicationSettings["index"];
+        Assert.Equal(new[] { SourceBlockType.FacebookAvatars, SourceBlockType.ZuneAlbumArt, SourceBlockType.PicturesHub, SourceBlockType.PicturesHub }, index.Select(h => h.PictureType).ToArray());
+        string images = Path.Combine(home, "IsolatedStore", "images");
+        var colors = new[] { System.Drawing.Color.Red, System.Drawing.Color.Lime, System.Drawing.Color.Blue, System.Drawing.Color.Yellow };
+        for (int i = 0; i < 4; i++)
+        {
+            Assert.Equal(i, index[i].Hash);
+            Assert.Equal(255, index[i].DominantColor.A);
+            Near(System.Drawing.Color.FromArgb(index[i].DominantColor.R, index[i].DominantColor.G, index[i].DominantColor.B), At(Path.Combine(images, i.ToString()), 15, 15));
+            Near(colors[i], At(Path.Combine(images, i.ToString()), 15, 15));
+            using (var thumbnail = Image.FromStream(new MemoryStream(File.ReadAllBytes(Path.Combine(images, i.ToString())))))
+                Assert.Equal(new Size(30, 30), thumbnail.Size);
+        }
+        Assert.False(File.Exists(Path.Combine(images, "4")));
+        Near(System.Drawing.Color.Red, At(Path.Combine(images, "contactSlide.jpg"), 40, 40));
+        Near(System.Drawing.Color.Black, At(Path.Combine(images, "contactSlide.jpg"), 120, 40));
+        Near(System.Drawing.Color.Lime, At(Path.Combine(images, "albumSlide.jpg"), 40, 40));
+        Near(System.Drawing.Color.Blue, At(Path.Combine(images, "picturesSlide.jpg"), 40, 40));
+        Near(System.Drawing.Color.Yellow, At(Path.Combine(images, "picturesSlide.jpg"), 120, 40));
+        Phone.Close();
+        Assert.Contains("<Hash>3</Hash>", File.ReadAllText(Path.Combine(home, "IsolatedStore", "__ApplicationSettings")));
+    }
+
+    [Fact]
+    public void BackWhileIndexingStoresNoIndex()
+    {
+        for (int i = 0; i < 40; i++)
+            Put("Contacts/c" + i + ".png", System.Drawing.Color.FromArgb(i, 100, 200));
+        Phone.Start();
+        Phone.Command("tap indexerBtn");
+        while (!File.Exists(Path.Combine(home, "IsolatedStore", "images", "0")))
+            Phone.Command("sleep 0.05");
+        Phone.Command("back");
+        Phone.Command("sleep 1");
+
+        Assert.False(IsolatedStorageSettings.ApplicationSettings.Contains("index"));
+        Assert.True(Directory.GetFiles(Path.Combine(home, "IsolatedStore", "images")).Length < 40);
+        Assert.DoesNotContain("tagEvent Indexed", output.ToString());
+    }
     static Stream Png(int width, int height, System.Drawing.Color color)
     {
         var bitmap = new Bitmap(width, height);
