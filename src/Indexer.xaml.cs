@@ -522,6 +522,7 @@ namespace ProjectMosaic
                     }
 
                     ErrorLogging.LineNumbers += "<br />\r\n49";
+                    if (!mustStop)
                     try
                     {
                         // The live list is stored in ApplicationSettings but not saved explicitly
