@@ -16,9 +16,7 @@ namespace System.Windows.Media.Imaging
     public enum BitmapCreateOptions
     {
         None = 0,
-        DelayCreation = 2,
-        IgnoreImageCache = 8,
-        BackgroundCreation = 16
+        DelayCreation = 2
     }
 
     public abstract class BitmapSource : ImageSource

@@ -12,7 +12,7 @@ using Microsoft.Phone;
 
 namespace Microsoft.Xna.Framework.Media
 {
-    public sealed class MediaLibrary : IDisposable
+    public sealed class MediaLibrary
     {
         /// <summary>
         /// The pictures hub as it is now.
@@ -36,10 +36,6 @@ namespace Microsoft.Xna.Framework.Media
             Directory.CreateDirectory(Path.GetDirectoryName(file));
             File.WriteAllBytes(file, imageBuffer);
             return new Picture(file);
-        }
-
-        public void Dispose()
-        {
         }
 
         /// <summary>
@@ -136,16 +132,6 @@ namespace Microsoft.Xna.Framework.Media
         internal AlbumCollection(IEnumerable<Album> albums)
         {
             this.albums = albums.ToList();
-        }
-
-        public int Count
-        {
-            get { return albums.Count; }
-        }
-
-        public Album this[int index]
-        {
-            get { return albums[index]; }
         }
 
         public IEnumerator<Album> GetEnumerator()
