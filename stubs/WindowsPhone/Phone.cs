@@ -238,7 +238,7 @@ namespace Microsoft.Phone
             ProgressIndicator progress = SystemTray.GetProgressIndicator(page);
             Console.WriteLine(progress == null || !progress.IsVisible ? "Tray: no progress"
                 : "Tray: progress " + (progress.IsIndeterminate ? "indeterminate" : progress.Value.ToString("0.##", CultureInfo.InvariantCulture))
-                  + (progress.Text != null ? " \"" + progress.Text + "\"" : ""));
+                  + (!string.IsNullOrEmpty(progress.Text) ? " \"" + progress.Text + "\"" : ""));
             if (page.ApplicationBar != null && page.ApplicationBar.IsVisible)
             {
                 Console.WriteLine("AppBar: " + string.Join(", ", page.ApplicationBar.Buttons.OfType<ApplicationBarIconButton>()
