@@ -4,10 +4,8 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media.Animation;
-using Microsoft.Devices;
 using Microsoft.Phone.Controls;
 using Microsoft.Xna.Framework.Media;
-using ProjectMosaic.Common;
 using ProjectMosaic.Data;
 
 namespace ProjectMosaic.Controls
@@ -20,6 +18,13 @@ namespace ProjectMosaic.Controls
         /// Throws if the checkbox state is null; it is always set by a click or by clickCover.
         /// </summary>
         public bool IsChecked { get { return useCheckBox.IsChecked.Value; } }
+
+        // pictureStack's, raised once it has loaded the preview picture for the Type set.
+        public event EventHandler FinishedGettingSource
+        {
+            add { pictureStack.FinishedGettingSource += value; }
+            remove { pictureStack.FinishedGettingSource -= value; }
+        }
 
         public SourceBlockType Type
         {

@@ -5,8 +5,6 @@ using System.Windows.Controls;
 using System.Windows.Media.Animation;
 using System.Windows.Media.Imaging;
 using Microsoft.Phone.Controls;
-using Facebook;
-using ProjectMosaic.Common;
 using ProjectMosaic.Data;
 using Microsoft.Xna.Framework.Media;
 using System.IO;
@@ -66,6 +64,7 @@ namespace ProjectMosaic.Controls
                             break;
                     }
                 }
+                FireFinishedGettingSources();
             }
         }
 

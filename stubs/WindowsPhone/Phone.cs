@@ -189,13 +189,18 @@ namespace Microsoft.Phone
                     Show(page);
                     break;
                 case "tap":
-                    var element = page.FindName(arg) as UIElement;
-                    if (element == null)
+                    // NAME, or OUTER.NAME for a name inside the named control (a user control's own names).
+                    object element = page;
+                    foreach (string name in arg.Split('.'))
+                    {
+                        element = element is FrameworkElement ? ((FrameworkElement)element).FindName(name) : null;
+                    }
+                    if (!(element is UIElement))
                     {
                         Console.WriteLine("tap: no element " + arg);
                         break;
                     }
-                    element.OnTapped();
+                    ((UIElement)element).OnTapped();
                     break;
                 case "appbar":
                     var button = page.ApplicationBar == null ? null : page.ApplicationBar.Buttons.OfType<ApplicationBarIconButton>()
