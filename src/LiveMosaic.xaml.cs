@@ -7,7 +7,6 @@ using System.Windows.Navigation;
 using System.Windows.Threading;
 using Microsoft.Devices;
 using Microsoft.Phone.Controls;
-using ProjectMosaic.Common;
 using ProjectMosaic.Data;
 using System.Collections.Generic;
 using System.Windows.Media.Imaging;

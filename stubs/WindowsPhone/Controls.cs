@@ -137,6 +137,10 @@ namespace System.Windows.Controls
         public GridLength Height { get; set; }
     }
 
+    public sealed class ColumnDefinition
+    {
+    }
+
     public class Grid : Panel
     {
         public static readonly DependencyProperty RowProperty = DependencyProperty.RegisterAttached("Row", typeof(int), typeof(Grid), null);
@@ -146,9 +150,11 @@ namespace System.Windows.Controls
         public Grid()
         {
             RowDefinitions = new List<RowDefinition>();
+            ColumnDefinitions = new List<ColumnDefinition>();
         }
 
         public List<RowDefinition> RowDefinitions { get; private set; }
+        public List<ColumnDefinition> ColumnDefinitions { get; private set; }
 
         public static void SetRow(UIElement element, int value)
         {

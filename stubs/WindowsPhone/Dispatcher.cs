@@ -18,6 +18,7 @@ namespace System.Windows.Threading
         private Thread thread;
         private bool running = true;
         private bool busy;
+        private long posted, ran;
 
         public bool CheckAccess()
         {
@@ -46,6 +47,7 @@ namespace System.Windows.Threading
             lock (gate)
             {
                 queue.Enqueue(a);
+                posted++;
                 Monitor.PulseAll(gate);
             }
         }
@@ -68,11 +70,17 @@ namespace System.Windows.Threading
                 thread = Thread.CurrentThread;
             }
             SynchronizationContext.SetSynchronizationContext(new DispatcherSynchronizationContext(this));
+            bool queued = false;
             while (true)
             {
                 Action next = null;
                 lock (gate)
                 {
+                    if (queued)
+                    {
+                        ran++;
+                        queued = false;
+                    }
                     busy = false;
                     Monitor.PulseAll(gate);
                     while (running && next == null)
@@ -94,6 +102,7 @@ namespace System.Windows.Threading
                         else if (queue.Count > 0)
                         {
                             next = queue.Dequeue();
+                            queued = true;
                         }
                         else
                         {
@@ -145,12 +154,16 @@ namespace System.Windows.Threading
             }
         }
 
-        // Waits until the queue is empty and no call runs (calls due later do not count).
+        // Waits until the queue is empty and no call runs (calls due later do not count), or, while the app
+        // keeps the UI thread busy without end (a live camera preview), until the calls queued before the
+        // wait have run and two seconds have passed.
         internal void WaitIdle()
         {
             lock (gate)
             {
-                while (running && (busy || queue.Count > 0 || HasDue()))
+                long queuedBefore = posted;
+                DateTime patience = DateTime.UtcNow.AddSeconds(2);
+                while (running && (busy || queue.Count > 0 || HasDue()) && (ran < queuedBefore || DateTime.UtcNow < patience))
                 {
                     Monitor.Wait(gate, 50);
                 }

@@ -113,7 +113,8 @@ namespace Microsoft.Phone.Controls
     {
         None = 0,
         Portrait = 1,
-        Landscape = 2
+        Landscape = 2,
+        LandscapeLeft = 18
     }
 
     public class PhoneApplicationPage : UserControl

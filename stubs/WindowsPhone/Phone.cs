@@ -1,6 +1,6 @@
 // Stands in for the phone itself: the start (Main), the UI thread, the app's lifetime events and the touch
-// screen as typed commands (show, tap, appbar, back, start, resume, sleep, exit). Tests drive it in-process
-// through Start, Command and Close; everything is printed to Console.Out.
+// screen as typed commands (show, tap, appbar, browse, back, start, resume, sleep, exit). Tests drive it
+// in-process through Start, Command and Close; everything is printed to Console.Out.
 using System;
 using System.Collections;
 using System.Globalization;
@@ -38,7 +38,10 @@ namespace Microsoft.Phone
                 Command(line);
             }
             Close();
-            return crash == null ? 0 : 1;
+            // The phone ends the app's process, with any thread the app left running.
+            Console.Out.Flush();
+            Environment.Exit(crash == null ? 0 : 1);
+            return 0;
         }
 
         // Starts a fresh app on its own UI thread and returns once its first page is shown.
@@ -213,6 +216,16 @@ namespace Microsoft.Phone
                     {
                         button.RaiseClick();
                     }
+                    break;
+                case "browse":
+                    Uri address;
+                    WebBrowser browser = WebBrowser.In(page);
+                    if (browser == null || !Uri.TryCreate(arg, UriKind.Absolute, out address))
+                    {
+                        Console.WriteLine(browser == null ? "browse: no web browser" : "browse: not a URL: " + arg);
+                        break;
+                    }
+                    browser.Arrive(address);
                     break;
                 case "back":
                     if (!Frame.BackKey())
