@@ -7,8 +7,6 @@ using System.Linq;
 using System.Threading;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Ink;
 using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.Animation;
@@ -19,7 +17,6 @@ using Microsoft.Devices;
 using Microsoft.Phone.Controls;
 using Microsoft.Phone.Shell;
 using Microsoft.Phone.Tasks;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Media;
 using ProjectMosaic.Controls;
 using ProjectMosaic.Data;
@@ -519,7 +516,6 @@ namespace ProjectMosaic
             {
                 // Saved at full size with quality 100.
                 renderSurfaceWB.SaveJpeg(stream, renderSurfaceWB.PixelWidth, renderSurfaceWB.PixelHeight, 0, 100);
-                renderSurfaceWB = null;
 
                 // The name uses the time of day, so saves within the same minute share one name.
                 var _filename = "Mosaic(" + DateTime.Now.ToShortTimeString() + ")";

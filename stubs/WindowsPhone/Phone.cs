@@ -1,6 +1,7 @@
 // Stands in for the phone itself: the start (Main), the UI thread, the app's lifetime events and the touch
-// screen as typed commands (show, tap, appbar, browse, back, start, resume, sleep, exit). Tests drive it
-// in-process through Start, Command and Close; everything is printed to Console.Out.
+// screen as typed commands (show, tap, appbar, browse, back, doubletap, drag, pinch, start, resume, sleep,
+// exit; a chooser that is shown takes the next line). Tests drive it in-process through Start, Command and
+// Close; everything is printed to Console.Out.
 using System;
 using System.Collections;
 using System.Globalization;
@@ -29,6 +30,9 @@ namespace Microsoft.Phone
         // True from Start until the app closes or crashes.
         public static bool Running { get; private set; }
 
+        // What takes the next input line instead of the commands (a chooser that is shown).
+        internal static Action<string> Prompt { get; set; }
+
         public static int Main(string[] args)
         {
             Start(args.Length > 0 ? args[0] : null, false);
@@ -55,6 +59,7 @@ namespace Microsoft.Phone
             Close();
             inProcess = test;
             crash = null;
+            Prompt = null;
             Application.Current = null;
             PhoneApplicationService.Current = null;
             Frame = null;
@@ -87,6 +92,15 @@ namespace Microsoft.Phone
         // Runs one command as standard input would and returns when the UI thread is idle.
         public static void Command(string line)
         {
+            Action<string> prompt = Prompt;
+            if (prompt != null && Running)
+            {
+                Prompt = null;
+                ui.Post(() => prompt(line.Trim()));
+                ui.WaitIdle();
+                Check();
+                return;
+            }
             string[] words = line.Trim().Split(new[] { ' ' }, 2, StringSplitOptions.RemoveEmptyEntries);
             if (words.Length == 0 || !Running)
             {
@@ -227,6 +241,11 @@ namespace Microsoft.Phone
                     }
                     browser.Arrive(address);
                     break;
+                case "doubletap":
+                case "drag":
+                case "pinch":
+                    GestureService.Gesture(page, command, arg);
+                    break;
                 case "back":
                     if (!Frame.BackKey())
                     {
@@ -304,6 +323,11 @@ namespace Microsoft.Phone
             if (value != null && value.PropertyType == typeof(double))
             {
                 line += " value=" + ((double)value.GetValue(e, null)).ToString("0.##", CultureInfo.InvariantCulture);
+            }
+            var zoom = e.RenderTransform as System.Windows.Media.CompositeTransform;
+            if (zoom != null && (zoom.ScaleX != 1 || zoom.ScaleY != 1 || zoom.TranslateX != 0 || zoom.TranslateY != 0))
+            {
+                line += string.Format(CultureInfo.InvariantCulture, " zoom={0:0.##}x{1:0.##} at {2:0.##},{3:0.##}", zoom.ScaleX, zoom.ScaleY, zoom.TranslateX, zoom.TranslateY);
             }
             var image = e as Image;
             if (image != null && image.Source != null)

@@ -200,6 +200,13 @@ namespace System.Windows
         private void SetPropertyElement(object o, string name, XElement e)
         {
             PropertyInfo p = o.GetType().GetProperty(name);
+            string owner = e.Name.LocalName.Substring(0, e.Name.LocalName.IndexOf('.'));
+            MethodInfo set = p == null ? ResolveType(e.Name.NamespaceName, owner).GetMethod("Set" + name, BindingFlags.Static | BindingFlags.Public) : null;
+            if (set != null)
+            {
+                set.Invoke(null, new[] { o, Create(e.Elements().First()) });
+                return;
+            }
             if (p == null)
             {
                 throw new InvalidOperationException("XAML: no property " + name + " on " + o.GetType().Name);
