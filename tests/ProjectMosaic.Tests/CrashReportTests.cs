@@ -11,22 +11,8 @@ public class CrashReportTests
     [Fact]
     public void ReportDeliversTheCrashRecordToBuddy()
     {
-        // The client's configuration names one port, which another test run may hold for a while.
         string file = Path.GetTempFileName();
-        BuddyServer.Server buddy = null;
-        for (int i = 0; buddy == null; i++)
-        {
-            try
-            {
-                buddy = new BuddyServer.Server(BuddyServer.Server.DefaultPort, file, TextWriter.Null);
-                buddy.Start();
-            }
-            catch (Exception) when (i < 600)
-            {
-                buddy = null;
-                Thread.Sleep(100);
-            }
-        }
+        BuddyServer.Server buddy = PhoneTest.StartBuddy(file);
         try
         {
             Exception ex = null;

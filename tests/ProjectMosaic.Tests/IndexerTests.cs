@@ -12,26 +12,8 @@ using Xunit;
 using Color = System.Windows.Media.Color;
 
 // Issue 4: the indexing job on the stand-in phone, and the rules of Data/ImageHashes.
-public class IndexerTests : IDisposable
+public class IndexerTests : PhoneTest
 {
-    private readonly string home = Path.Combine(Path.GetTempPath(), "phone-" + Guid.NewGuid());
-    private readonly StringWriter output = new StringWriter { NewLine = "\n" };
-    private readonly TextWriter console = Console.Out;
-
-    public IndexerTests()
-    {
-        Environment.SetEnvironmentVariable("PHONE_HOME", home);
-        Console.SetOut(output);
-    }
-
-    public void Dispose()
-    {
-        Phone.Close();
-        Console.SetOut(console);
-        Environment.SetEnvironmentVariable("PHONE_HOME", null);
-        if (Directory.Exists(home))
-            Directory.Delete(home, true);
-    }
 
     void Put(string file, System.Drawing.Color color)
     {
@@ -44,11 +26,6 @@ public class IndexerTests : IDisposable
         using (var stream = File.OpenRead(file))
         using (var bitmap = new Bitmap(stream))
             return bitmap.GetPixel(x, y);
-    }
-
-    static void Near(System.Drawing.Color expected, System.Drawing.Color actual)
-    {
-        Assert.True(Math.Abs(expected.R - actual.R) + Math.Abs(expected.G - actual.G) + Math.Abs(expected.B - actual.B) < 8, expected + " " + actual);
     }
 
     [Fact]
@@ -78,17 +55,17 @@ public class IndexerTests : IDisposable
         {
             Assert.Equal(i, index[i].Hash);
             Assert.Equal(255, index[i].DominantColor.A);
-            Near(System.Drawing.Color.FromArgb(index[i].DominantColor.R, index[i].DominantColor.G, index[i].DominantColor.B), At(Path.Combine(images, i.ToString()), 15, 15));
-            Near(colors[i], At(Path.Combine(images, i.ToString()), 15, 15));
+            Near(System.Drawing.Color.FromArgb(index[i].DominantColor.R, index[i].DominantColor.G, index[i].DominantColor.B), At(Path.Combine(images, i.ToString()), 15, 15), 8);
+            Near(colors[i], At(Path.Combine(images, i.ToString()), 15, 15), 8);
             using (var thumbnail = Image.FromStream(new MemoryStream(File.ReadAllBytes(Path.Combine(images, i.ToString())))))
                 Assert.Equal(new Size(30, 30), thumbnail.Size);
         }
         Assert.False(File.Exists(Path.Combine(images, "4")));
-        Near(System.Drawing.Color.Red, At(Path.Combine(images, "contactSlide.jpg"), 40, 40));
-        Near(System.Drawing.Color.Black, At(Path.Combine(images, "contactSlide.jpg"), 120, 40));
-        Near(System.Drawing.Color.Lime, At(Path.Combine(images, "albumSlide.jpg"), 40, 40));
-        Near(System.Drawing.Color.Blue, At(Path.Combine(images, "picturesSlide.jpg"), 40, 40));
-        Near(System.Drawing.Color.Yellow, At(Path.Combine(images, "picturesSlide.jpg"), 120, 40));
+        Near(System.Drawing.Color.Red, At(Path.Combine(images, "contactSlide.jpg"), 40, 40), 8);
+        Near(System.Drawing.Color.Black, At(Path.Combine(images, "contactSlide.jpg"), 120, 40), 8);
+        Near(System.Drawing.Color.Lime, At(Path.Combine(images, "albumSlide.jpg"), 40, 40), 8);
+        Near(System.Drawing.Color.Blue, At(Path.Combine(images, "picturesSlide.jpg"), 40, 40), 8);
+        Near(System.Drawing.Color.Yellow, At(Path.Combine(images, "picturesSlide.jpg"), 120, 40), 8);
         Phone.Close();
         Assert.Contains("<Hash>3</Hash>", File.ReadAllText(Path.Combine(home, "IsolatedStore", "__ApplicationSettings")));
     }

@@ -10,25 +10,12 @@ using ProjectMosaic.Data;
 using Xunit;
 
 // The mosaic maker on the stand-in phone: a chosen picture rebuilt from the indexed thumbnails.
-public class MosaicMakerTests : IDisposable
+public class MosaicMakerTests : PhoneTest
 {
-    private readonly string home = Path.Combine(Path.GetTempPath(), "phone-" + Guid.NewGuid());
-    private readonly StringWriter output = new StringWriter { NewLine = "\n" };
-    private readonly TextWriter console = Console.Out;
 
     public MosaicMakerTests()
     {
-        Environment.SetEnvironmentVariable("PHONE_HOME", home);
         Directory.CreateDirectory(Path.Combine(home, "IsolatedStore", "images"));
-        Console.SetOut(output);
-    }
-
-    public void Dispose()
-    {
-        Phone.Close();
-        Console.SetOut(console);
-        Environment.SetEnvironmentVariable("PHONE_HOME", null);
-        Directory.Delete(home, true);
     }
 
     // Thumbnail n: its colour on top, black below; indexed with that colour and source.
@@ -52,19 +39,6 @@ public class MosaicMakerTests : IDisposable
                 draw(g, width, height);
             bitmap.Save(file, format);
         }
-    }
-
-    private string Run(params string[] commands)
-    {
-        output.GetStringBuilder().Clear();
-        foreach (string c in commands)
-            Phone.Command(c);
-        return output.ToString();
-    }
-
-    private static void Near(Color expected, Color actual)
-    {
-        Assert.True(Math.Abs(expected.R - actual.R) + Math.Abs(expected.G - actual.G) + Math.Abs(expected.B - actual.B) < 24, expected + " " + actual);
     }
 
     [Fact]

@@ -10,36 +10,13 @@ using ProjectMosaic;
 using Xunit;
 
 // The app's own pages on the stand-in phone, driven as a person would through its commands.
-public class PhoneTests : IDisposable
+public class PhoneTests : PhoneTest
 {
     private const string FirstTime = "MessageBox: Since this is the first time you are creating a mosaic you will need to create a quick index. Click OK to go do that now.\n";
-    private readonly string home = Path.Combine(Path.GetTempPath(), "phone-" + Guid.NewGuid());
-    private readonly StringWriter output = new StringWriter { NewLine = "\n" };
-    private readonly TextWriter console = Console.Out;
 
     public PhoneTests()
     {
         Directory.CreateDirectory(home);
-        Environment.SetEnvironmentVariable("PHONE_HOME", home);
-        Console.SetOut(output);
-    }
-
-    public void Dispose()
-    {
-        Phone.Close();
-        Console.SetOut(console);
-        Environment.SetEnvironmentVariable("PHONE_HOME", null);
-        Directory.Delete(home, true);
-    }
-
-    private string Run(params string[] commands)
-    {
-        output.GetStringBuilder().Clear();
-        foreach (string c in commands)
-        {
-            Phone.Command(c);
-        }
-        return output.ToString();
     }
 
     [Fact]
@@ -126,19 +103,7 @@ public class PhoneTests : IDisposable
     public void AnExceptionOnTheUiThreadIsReportedAndTheAppKeepsRunning()
     {
         string records = Path.Combine(home, "crash-records.txt");
-        var buddy = new BuddyServer.Server(BuddyServer.Server.DefaultPort, records, TextWriter.Null);
-        for (int i = 0; ; i++)
-        {
-            try
-            {
-                buddy.Start();
-                break;
-            }
-            catch (Exception) when (i < 600)
-            {
-                Thread.Sleep(100);
-            }
-        }
+        var buddy = StartBuddy(records);
         try
         {
             Phone.Start();

@@ -12,27 +12,10 @@ using ProjectMosaic;
 using Xunit;
 
 // The pages reached by deep link: Facebook sign-in with the friends' pictures stored, and the live mosaic.
-public class SocialTests : IDisposable
+public class SocialTests : PhoneTest
 {
     private const string Redirect = "browse https://www.facebook.com/connect/login_success.html?";
     private const string Sorry = "MessageBox: Sorry, looks like there was an error, or you are not connected to the internet...\n";
-    private readonly string home = Path.Combine(Path.GetTempPath(), "phone-" + Guid.NewGuid());
-    private readonly StringWriter output = new StringWriter { NewLine = "\n" };
-    private readonly TextWriter console = Console.Out;
-
-    public SocialTests()
-    {
-        Environment.SetEnvironmentVariable("PHONE_HOME", home);
-        Console.SetOut(output);
-    }
-
-    public void Dispose()
-    {
-        Phone.Close();
-        Console.SetOut(console);
-        Environment.SetEnvironmentVariable("PHONE_HOME", null);
-        Directory.Delete(home, true);
-    }
 
     private void Put(string file, Color left, Color right, int width = 50, int height = 50)
     {
@@ -46,21 +29,6 @@ public class SocialTests : IDisposable
             }
             bitmap.Save(Path.Combine(home, file), ImageFormat.Jpeg);
         }
-    }
-
-    private string Run(params string[] commands)
-    {
-        output.GetStringBuilder().Clear();
-        foreach (string c in commands)
-        {
-            Phone.Command(c);
-        }
-        return output.ToString();
-    }
-
-    private static void Near(Color expected, Color actual)
-    {
-        Assert.True(Math.Abs(expected.R - actual.R) + Math.Abs(expected.G - actual.G) + Math.Abs(expected.B - actual.B) < 24, expected + " " + actual);
     }
 
     private static T Wait<T>(Func<T> value) where T : class

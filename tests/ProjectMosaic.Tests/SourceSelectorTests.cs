@@ -9,17 +9,12 @@ using ProjectMosaic.Data;
 using Xunit;
 
 // The source selector on the stand-in phone: reached from Home once an index exists, it sends the chosen sources on.
-public class SourceSelectorTests : IDisposable
+public class SourceSelectorTests : PhoneTest
 {
-    private readonly string home = Path.Combine(Path.GetTempPath(), "phone-" + Guid.NewGuid());
-    private readonly StringWriter output = new StringWriter { NewLine = "\n" };
-    private readonly TextWriter console = Console.Out;
     private string went;
 
     public SourceSelectorTests()
     {
-        Environment.SetEnvironmentVariable("PHONE_HOME", home);
-        Console.SetOut(output);
         foreach (string file in new[] { "Pictures/a.png", "Music/Art.png", "Contacts/Ann.png" })
         {
             Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(home, file)));
@@ -34,22 +29,6 @@ public class SourceSelectorTests : IDisposable
         var frame = ((App)Application.Current).RootFrame;
         frame.Navigated += (s, e) => went = e.Uri.OriginalString;
         frame.NavigationFailed += (s, e) => { went = e.Uri.OriginalString; e.Handled = true; };
-    }
-
-    public void Dispose()
-    {
-        Phone.Close();
-        Console.SetOut(console);
-        Environment.SetEnvironmentVariable("PHONE_HOME", null);
-        Directory.Delete(home, true);
-    }
-
-    private string Run(params string[] commands)
-    {
-        output.GetStringBuilder().Clear();
-        foreach (string c in commands)
-            Phone.Command(c);
-        return output.ToString();
     }
 
     [Fact]
