@@ -153,11 +153,6 @@ namespace System.Windows.Media.Animation
             });
         }
 
-        public void Stop()
-        {
-            run++;
-        }
-
         public static void SetTargetName(Timeline element, string name)
         {
             element.TargetName = name;

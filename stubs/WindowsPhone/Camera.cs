@@ -17,8 +17,6 @@ namespace Microsoft.Devices
 {
     public enum FlashMode
     {
-        On = 1,
-        Off = 2,
         Auto = 3
     }
 

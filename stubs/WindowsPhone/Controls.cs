@@ -53,9 +53,7 @@ namespace System.Windows.Controls
     public enum ScrollBarVisibility
     {
         Disabled,
-        Auto,
-        Hidden,
-        Visible
+        Auto
     }
 
     public enum TextWrapping
@@ -164,11 +162,6 @@ namespace System.Windows.Controls
         public static void SetRowSpan(UIElement element, int value)
         {
             element.SetValue(RowSpanProperty, value);
-        }
-
-        public static void SetColumn(UIElement element, int value)
-        {
-            element.SetValue(ColumnProperty, value);
         }
     }
 

@@ -15,11 +15,6 @@ namespace System.Windows
             get { return Deployment.UiDispatcher; }
         }
 
-        public bool CheckAccess()
-        {
-            return Dispatcher.CheckAccess();
-        }
-
         public object GetValue(DependencyProperty dp)
         {
             object v;
@@ -71,11 +66,6 @@ namespace System.Windows
         internal Type PropertyType { get; private set; }
         internal Type OwnerType { get; private set; }
         internal object DefaultValue { get; private set; }
-
-        public static DependencyProperty Register(string name, Type propertyType, Type ownerType, PropertyMetadata typeMetadata)
-        {
-            return new DependencyProperty(name, propertyType, ownerType, typeMetadata);
-        }
 
         public static DependencyProperty RegisterAttached(string name, Type propertyType, Type ownerType, PropertyMetadata defaultMetadata)
         {

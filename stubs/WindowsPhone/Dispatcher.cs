@@ -31,17 +31,6 @@ namespace System.Windows.Threading
             return new DispatcherOperation();
         }
 
-        public DispatcherOperation BeginInvoke(Delegate d, params object[] args)
-        {
-            Post(() => d.DynamicInvoke(args));
-            return new DispatcherOperation();
-        }
-
-        internal Thread Thread
-        {
-            get { return thread; }
-        }
-
         internal void Post(Action a)
         {
             lock (gate)

@@ -17,9 +17,7 @@ namespace System.Windows.Navigation
     public enum NavigationMode
     {
         New,
-        Back,
-        Forward,
-        Refresh
+        Back
     }
 
     public class NavigationEventArgs : EventArgs
@@ -83,19 +81,9 @@ namespace System.Windows.Navigation
             this.frame = frame;
         }
 
-        public bool CanGoBack
-        {
-            get { return frame.CanGoBack; }
-        }
-
         public bool Navigate(Uri source)
         {
             return frame.Navigate(source);
-        }
-
-        public void GoBack()
-        {
-            frame.GoBack();
         }
     }
 }
@@ -105,15 +93,13 @@ namespace Microsoft.Phone.Controls
     public enum SupportedPageOrientation
     {
         Portrait = 1,
-        Landscape = 2,
-        PortraitOrLandscape = 3
+        Landscape = 2
     }
 
     public enum PageOrientation
     {
         None = 0,
         Portrait = 1,
-        Landscape = 2,
         LandscapeLeft = 18
     }
 
@@ -350,6 +336,5 @@ namespace Microsoft.Phone.Controls
     // The toolkit's WrapPanel: children in rows (no layout here).
     public class WrapPanel : Panel
     {
-        public Orientation Orientation { get; set; }
     }
 }

@@ -15,16 +15,14 @@ namespace System.Windows
     {
         Left,
         Center,
-        Right,
-        Stretch
+        Right
     }
 
     public enum VerticalAlignment
     {
         Top,
         Center,
-        Bottom,
-        Stretch
+        Bottom
     }
 
     public struct Point

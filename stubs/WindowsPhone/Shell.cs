@@ -109,11 +109,6 @@ namespace Microsoft.Phone.Shell
             }
         }
 
-        public static bool GetIsVisible(DependencyObject element)
-        {
-            return (bool)element.GetValue(IsVisibleProperty);
-        }
-
         public static void SetIsVisible(DependencyObject element, bool isVisible)
         {
             element.SetValue(IsVisibleProperty, isVisible);
@@ -184,8 +179,7 @@ namespace System.Windows
     public enum MessageBoxResult
     {
         None = 0,
-        OK = 1,
-        Cancel = 2
+        OK = 1
     }
 
     public static class MessageBox

@@ -23,7 +23,6 @@ namespace System.Windows
     internal class XamlLoader
     {
         private static readonly XNamespace X = "http://schemas.microsoft.com/winfx/2006/xaml";
-        private const string Presentation = "http://schemas.microsoft.com/winfx/2006/xaml/presentation";
         private static readonly string[] DefaultNamespaces =
         {
             "System.Windows", "System.Windows.Controls", "System.Windows.Media", "System.Windows.Media.Animation",
