@@ -37,11 +37,6 @@ namespace System.Windows.Media
         {
             return (A << 24) | (R << 16) | (G << 8) | B;
         }
-
-        public override string ToString()
-        {
-            return string.Format("#{0:X2}{1:X2}{2:X2}{3:X2}", A, R, G, B);
-        }
     }
 
     public static class Colors

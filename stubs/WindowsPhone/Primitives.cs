@@ -36,11 +36,6 @@ namespace System.Windows
 
         public double X { get; set; }
         public double Y { get; set; }
-
-        public override string ToString()
-        {
-            return X + "," + Y;
-        }
     }
 
     public struct Size
@@ -54,11 +49,6 @@ namespace System.Windows
 
         public double Width { get; set; }
         public double Height { get; set; }
-
-        public override string ToString()
-        {
-            return Width + "," + Height;
-        }
     }
 
     public struct Rect
@@ -76,11 +66,6 @@ namespace System.Windows
         public double Y { get; set; }
         public double Width { get; set; }
         public double Height { get; set; }
-
-        public override string ToString()
-        {
-            return X + "," + Y + "," + Width + "," + Height;
-        }
     }
 
     public struct Thickness

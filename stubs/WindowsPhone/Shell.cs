@@ -128,7 +128,6 @@ namespace Microsoft.Phone.Shell
     public interface IApplicationBar
     {
         bool IsVisible { get; set; }
-        bool IsMenuEnabled { get; set; }
         IList Buttons { get; }
     }
 

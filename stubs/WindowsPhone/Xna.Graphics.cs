@@ -9,7 +9,6 @@ namespace Microsoft.Xna.Framework.Graphics
 {
     public interface IGraphicsDeviceService
     {
-        GraphicsDevice GraphicsDevice { get; }
     }
 
     public class PresentationParameters

@@ -129,14 +129,6 @@ namespace Microsoft.Xna.Framework
 
     public struct Point
     {
-        public int X;
-        public int Y;
-
-        public Point(int x, int y)
-        {
-            X = x;
-            Y = y;
-        }
     }
 
     /// <summary>
