@@ -1,7 +1,6 @@
 // Stands in for Silverlight's System.Windows.Media.Animation (Timeline, Storyboard, DoubleAnimation,
 // Duration) and System.Windows.PropertyPath: nothing moves; when the longest child's Duration has passed,
 // each DoubleAnimation sets its target's property to To, and Completed comes on the UI thread.
-using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Reflection;

@@ -1,6 +1,5 @@
 // Stands in for Silverlight's System.Windows.Application (all but GetResourceStream, which is in
 // Application.Resources.cs) and System.Windows.Interop.SilverlightHost/Settings.
-using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Interop;

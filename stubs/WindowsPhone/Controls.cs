@@ -1,6 +1,5 @@
 // Stands in for Silverlight's System.Windows.Controls: Control, ContentControl, Button, UserControl, Panel,
 // Grid, StackPanel, Border, ScrollViewer, TextBlock, Image, and GridLength. No layout, no drawing.
-using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Globalization;

@@ -1,6 +1,5 @@
 // Stands in for Silverlight's System.Windows.DependencyObject, DependencyProperty, PropertyMetadata and
 // Deployment: objects with property values (attached ones included) that belong to the UI thread.
-using System;
 using System.Collections.Generic;
 using System.Windows.Threading;
 

@@ -1,6 +1,5 @@
 // Stands in for Silverlight's System.Windows.Threading.Dispatcher and DispatcherOperation: the phone's
 // UI thread, a queue of calls run one at a time, with calls due later (animations, timers) kept aside.
-using System;
 using System.Collections.Generic;
 using System.Threading;
 

@@ -5,7 +5,6 @@
 using System;
 using System.Globalization;
 using System.Windows;
-using System.Windows.Media;
 
 namespace Microsoft.Phone.Controls
 {

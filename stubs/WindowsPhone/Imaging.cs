@@ -1,7 +1,6 @@
 // Stands in for Silverlight's System.Windows.Media.Imaging: BitmapSource, BitmapImage, WriteableBitmap,
 // BitmapCreateOptions and the phone's Extensions.SaveJpeg. Pixels are plain ARGB ints; images are
 // decoded and JPEGs encoded through System.Drawing.
-using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;

@@ -1,8 +1,6 @@
 // Stands in for System.IO.IsolatedStorage on the phone: IsolatedStorageFile, IsolatedStorageFileStream
 // and IsolatedStorageSettings, kept in the phone folder's IsolatedStore/ (shadowing Mono's own types).
-using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 using System.Xml.Serialization;

@@ -1,8 +1,6 @@
 // Stands in for Silverlight's System.Windows.Media basics: Color, Colors, ImageSource, Brush,
 // SolidColorBrush, LinearGradientBrush, GradientStop, Stretch and the transforms. Nothing is drawn.
-using System;
 using System.Collections.ObjectModel;
-using System.Windows;
 
 namespace System.Windows.Media
 {

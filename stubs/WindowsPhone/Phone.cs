@@ -3,7 +3,6 @@
 // exit; a chooser that is shown takes the next line). Tests drive it in-process through Start, Command and
 // Close; everything is printed to Console.Out.
 using System;
-using System.Collections;
 using System.Globalization;
 using System.IO;
 using System.Linq;

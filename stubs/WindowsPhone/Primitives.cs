@@ -1,7 +1,6 @@
 // Stands in for Silverlight's small System.Windows value types and event arguments: Point, Size, Rect,
 // Thickness, Visibility, alignments, RoutedEventArgs, RoutedEventHandler, ExceptionRoutedEventArgs,
 // ApplicationUnhandledExceptionEventArgs.
-using System;
 
 namespace System.Windows
 {

@@ -1,7 +1,6 @@
 // Stands in for Silverlight's System.Windows.Controls.Primitives.ToggleButton, CheckBox and RadioButton: a tap
 // toggles a CheckBox and checks a RadioButton, then Click is raised; a RadioButton checked unchecks the others of
 // its GroupName in the same tree.
-using System;
 using System.Windows.Controls.Primitives;
 
 namespace System.Windows.Controls.Primitives

@@ -1,7 +1,6 @@
 // Stands in for Silverlight's System.Windows.UIElement, FrameworkElement, ResourceDictionary and Style, and
 // the touch event arguments of System.Windows.Input: elements in a tree, with names, an inherited
 // DataContext, Loaded, Tap and MouseLeftButtonDown. No layout, no drawing.
-using System;
 using System.Collections.Generic;
 using System.Windows.Input;
 using System.Windows.Media;

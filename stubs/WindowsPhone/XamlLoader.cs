@@ -1,6 +1,5 @@
 // Stands in for Silverlight's Application.LoadComponent: reads a .xaml resource of the assembly and sets up
 // the object it is given (elements, properties, attached properties, events, resources, names, bindings).
-using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;

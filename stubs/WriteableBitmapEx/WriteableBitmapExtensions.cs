@@ -1,7 +1,6 @@
 // Stands in for the WriteableBitmapEx library's WriteableBitmapExtensions: Resize (nearest neighbour,
 // bilinear), Blit (a source rectangle scaled into a destination rectangle, alpha-blended), GetPixel
 // and Clear, working on the stand-in WriteableBitmap's ARGB pixels.
-using System;
 
 namespace System.Windows.Media.Imaging
 {
