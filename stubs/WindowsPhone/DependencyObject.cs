@@ -46,11 +46,8 @@ namespace System.Windows
 
     public sealed class DependencyProperty
     {
-        private DependencyProperty(string name, Type propertyType, Type ownerType, PropertyMetadata metadata)
+        private DependencyProperty(Type propertyType, PropertyMetadata metadata)
         {
-            Name = name;
-            PropertyType = propertyType;
-            OwnerType = ownerType;
             if (metadata != null)
             {
                 DefaultValue = metadata.DefaultValue;
@@ -61,14 +58,11 @@ namespace System.Windows
             }
         }
 
-        internal string Name { get; private set; }
-        internal Type PropertyType { get; private set; }
-        internal Type OwnerType { get; private set; }
         internal object DefaultValue { get; private set; }
 
         public static DependencyProperty RegisterAttached(string name, Type propertyType, Type ownerType, PropertyMetadata defaultMetadata)
         {
-            return new DependencyProperty(name, propertyType, ownerType, defaultMetadata);
+            return new DependencyProperty(propertyType, defaultMetadata);
         }
     }
 

@@ -14,48 +14,28 @@ using Microsoft.Phone.Shell;
 
 namespace System.Windows.Navigation
 {
-    public enum NavigationMode
-    {
-        New,
-        Back
-    }
-
     public class NavigationEventArgs : EventArgs
     {
-        internal NavigationEventArgs(Uri uri, object content, NavigationMode mode)
+        internal NavigationEventArgs(Uri uri)
         {
             Uri = uri;
-            Content = content;
-            NavigationMode = mode;
         }
 
         public Uri Uri { get; private set; }
-        public object Content { get; private set; }
-        public NavigationMode NavigationMode { get; private set; }
     }
 
     public class NavigatingCancelEventArgs : CancelEventArgs
     {
-        internal NavigatingCancelEventArgs(Uri uri, NavigationMode mode)
-        {
-            Uri = uri;
-            NavigationMode = mode;
-        }
-
-        public Uri Uri { get; private set; }
-        public NavigationMode NavigationMode { get; private set; }
     }
 
     public class NavigationFailedEventArgs : EventArgs
     {
-        internal NavigationFailedEventArgs(Uri uri, Exception error)
+        internal NavigationFailedEventArgs(Uri uri)
         {
             Uri = uri;
-            Exception = error;
         }
 
         public Uri Uri { get; private set; }
-        public Exception Exception { get; private set; }
         public bool Handled { get; set; }
     }
 
@@ -198,17 +178,17 @@ namespace Microsoft.Phone.Controls
             Dispatcher.Post(() =>
             {
                 PhoneApplicationPage back = backStack.Peek();
-                if (Page.NavigatingFrom(new NavigatingCancelEventArgs(back.Uri, NavigationMode.Back)))
+                if (Page.NavigatingFrom(new NavigatingCancelEventArgs()))
                 {
-                    Page.NavigatedFrom(new NavigationEventArgs(back.Uri, back, NavigationMode.Back));
-                    Show(backStack.Pop(), NavigationMode.Back);
+                    Page.NavigatedFrom(new NavigationEventArgs(back.Uri));
+                    Show(backStack.Pop());
                 }
             });
         }
 
         private void NavigateNow(Uri source)
         {
-            if (Page != null && !Page.NavigatingFrom(new NavigatingCancelEventArgs(source, NavigationMode.New)))
+            if (Page != null && !Page.NavigatingFrom(new NavigatingCancelEventArgs()))
             {
                 return;
             }
@@ -223,7 +203,7 @@ namespace Microsoft.Phone.Controls
                 {
                     error = error.InnerException;
                 }
-                var failed = new NavigationFailedEventArgs(source, error);
+                var failed = new NavigationFailedEventArgs(source);
                 if (NavigationFailed != null)
                 {
                     NavigationFailed(this, failed);
@@ -250,20 +230,20 @@ namespace Microsoft.Phone.Controls
             page.NavigationService = service;
             if (Page != null)
             {
-                Page.NavigatedFrom(new NavigationEventArgs(source, page, NavigationMode.New));
+                Page.NavigatedFrom(new NavigationEventArgs(source));
                 backStack.Push(Page);
             }
-            Show(page, NavigationMode.New);
+            Show(page);
         }
 
-        private void Show(PhoneApplicationPage page, NavigationMode mode)
+        private void Show(PhoneApplicationPage page)
         {
             if (Page != null)
             {
                 Page.MarkUnloaded();
             }
             Content = page;
-            var args = new NavigationEventArgs(page.Uri, page, mode);
+            var args = new NavigationEventArgs(page.Uri);
             if (Navigated != null)
             {
                 Navigated(this, args);
@@ -277,7 +257,7 @@ namespace Microsoft.Phone.Controls
         {
             if (Page != null)
             {
-                Page.NavigatedFrom(new NavigationEventArgs(External, null, NavigationMode.New));
+                Page.NavigatedFrom(new NavigationEventArgs(External));
             }
         }
 
@@ -286,7 +266,7 @@ namespace Microsoft.Phone.Controls
         {
             if (Page != null)
             {
-                Page.NavigatedTo(new NavigationEventArgs(Page.Uri, Page, NavigationMode.Back));
+                Page.NavigatedTo(new NavigationEventArgs(Page.Uri));
             }
         }
 
@@ -301,7 +281,7 @@ namespace Microsoft.Phone.Controls
             {
                 if (Page != null)
                 {
-                    Page.NavigatedFrom(new NavigationEventArgs(External, null, NavigationMode.Back));
+                    Page.NavigatedFrom(new NavigationEventArgs(External));
                 }
                 return false;
             }

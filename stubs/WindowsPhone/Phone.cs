@@ -133,7 +133,7 @@ namespace Microsoft.Phone
             {
                 if (Frame != null && Frame.Page != null)
                 {
-                    Frame.Page.NavigatedFrom(new System.Windows.Navigation.NavigationEventArgs(new Uri("app://external/"), null, System.Windows.Navigation.NavigationMode.Back));
+                    Frame.Page.NavigatedFrom(new System.Windows.Navigation.NavigationEventArgs(new Uri("app://external/")));
                 }
                 Closing();
             });

@@ -25,12 +25,6 @@ namespace Microsoft.Phone.Shell
 
     public sealed class ActivatedEventArgs : EventArgs
     {
-        internal ActivatedEventArgs(bool preserved)
-        {
-            IsApplicationInstancePreserved = preserved;
-        }
-
-        public bool IsApplicationInstancePreserved { get; private set; }
     }
 
     public sealed class DeactivatedEventArgs : EventArgs
@@ -73,7 +67,7 @@ namespace Microsoft.Phone.Shell
         {
             if (Activated != null)
             {
-                Activated(this, new ActivatedEventArgs(true));
+                Activated(this, new ActivatedEventArgs());
             }
         }
 

@@ -22,7 +22,7 @@ namespace Microsoft.Phone.Controls
 
         internal void Arrive(Uri uri)
         {
-            Navigated?.Invoke(this, new NavigationEventArgs(uri, null, NavigationMode.New));
+            Navigated?.Invoke(this, new NavigationEventArgs(uri));
         }
 
         // The first web browser in the tree under e.
