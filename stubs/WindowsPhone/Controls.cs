@@ -172,7 +172,6 @@ namespace System.Windows.Controls
         }
 
         public bool IsEnabled { get; set; }
-        public Brush Background { get; set; }
         public Brush Foreground { get; set; }
         public double FontSize { get; set; }
 
@@ -282,8 +281,6 @@ namespace System.Windows.Controls
     {
         private UIElement child;
 
-        public Brush Background { get; set; }
-
         public UIElement Child
         {
             get { return child; }
@@ -317,8 +314,6 @@ namespace System.Windows.Controls
     {
         public string Text { get; set; }
         public TextWrapping TextWrapping { get; set; }
-        public Brush Foreground { get; set; }
-        public double FontSize { get; set; }
     }
 
     public sealed class Image : FrameworkElement

@@ -57,7 +57,6 @@ namespace System.Windows.Media
 
     public abstract class Brush : DependencyObject
     {
-        public double Opacity { get; set; } = 1;
     }
 
     public sealed class SolidColorBrush : Brush
