@@ -5,7 +5,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -70,7 +69,7 @@ namespace Facebook
                     {
                         string token = Guid.NewGuid().ToString("N");
                         Tokens.Add(token);
-                        args = new FacebookApiEventArgs(null, new Dictionary<string, object> { { "access_token", token }, { "expires", 5183999L } });
+                        args = new FacebookApiEventArgs(null, new Dictionary<string, object> { { "access_token", token } });
                     }
                 }
                 ExchangeCodeForAccessTokenCompleted?.Invoke(this, args);
@@ -128,7 +127,7 @@ namespace Facebook
 
         /// <summary>
         /// Runs an FQL query of the signed-in user's friends: one row a picture in Facebook/friends, with
-        /// the fields asked for of uid (its place, from 1), name (the file name) and pic_square (its file URI).
+        /// the fields asked for of uid (its place, from 1) and pic_square (its file URI).
         /// </summary>
         public void QueryAsync(string fql)
         {
@@ -153,7 +152,7 @@ namespace Facebook
                 return new FacebookApiEventArgs(new Exception("(#601) Parser error: the query is not one of the user's friends."), null);
             }
             string[] fields = m.Groups[1].Value.Split(',').Select(f => f.Trim()).ToArray();
-            string unknown = fields.FirstOrDefault(f => f != "uid" && f != "name" && f != "pic_square");
+            string unknown = fields.FirstOrDefault(f => f != "uid" && f != "pic_square");
             if (unknown != null)
             {
                 return new FacebookApiEventArgs(new Exception("(#602) " + unknown + " is not a member of the user table."), null);
@@ -165,7 +164,6 @@ namespace Facebook
                 var all = new Dictionary<string, object>
                 {
                     { "uid", (long)(i + 1) },
-                    { "name", Path.GetFileNameWithoutExtension(friends[i]) },
                     { "pic_square", new Uri(friends[i]).AbsoluteUri }
                 };
                 rows.Add(fields.Distinct().ToDictionary(f => f, f => all[f]));
