@@ -1,14 +1,10 @@
-// Stands in for Silverlight's System.Windows.Threading.Dispatcher and DispatcherOperation: the phone's
+// Stands in for Silverlight's System.Windows.Threading.Dispatcher: the phone's
 // UI thread, a queue of calls run one at a time, with calls due later (animations, timers) kept aside.
 using System.Collections.Generic;
 using System.Threading;
 
 namespace System.Windows.Threading
 {
-    public class DispatcherOperation
-    {
-    }
-
     public sealed class Dispatcher
     {
         private readonly object gate = new object();
@@ -24,10 +20,9 @@ namespace System.Windows.Threading
             return Thread.CurrentThread == thread;
         }
 
-        public DispatcherOperation BeginInvoke(Action a)
+        public void BeginInvoke(Action a)
         {
             Post(a);
-            return new DispatcherOperation();
         }
 
         internal void Post(Action a)
