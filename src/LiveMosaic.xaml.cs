@@ -56,6 +56,7 @@ namespace ProjectMosaic
             {
                 BitmapImage b = new BitmapImage();
                 b.SetSource(i.GetThumbnail());
+                albumCovers.Add(new MosaicAlbum { Image = b, Color = ImageHashes.getDominantColor(new WriteableBitmap(b)) });
             }
 
             using (IsolatedStorageFile file = IsolatedStorageFile.GetUserStoreForApplication())
@@ -67,6 +68,7 @@ namespace ProjectMosaic
                     {
                         BitmapImage b = new BitmapImage();
                         b.SetSource(fs);
+                        albumCovers.Add(new MosaicAlbum { Image = b, Color = ImageHashes.getDominantColor(new WriteableBitmap(b)) });
                     }
                 }
 
@@ -192,6 +194,10 @@ namespace ProjectMosaic
 
                     this.Dispatcher.BeginInvoke(() =>
                         {
+                            // The cover nearest the pixel's colour, by the channels' absolute differences.
+                            MosaicAlbum nearest = albumCovers.OrderBy(c => Math.Abs(r - c.Color.R) + Math.Abs(g - c.Color.G) + Math.Abs(b - c.Color.B)).FirstOrDefault();
+                            if (nearest != null)
+                                ((Image)this.rectGrid.Children[i]).Source = nearest.Image;
                         });
                 }
 

@@ -91,6 +91,8 @@ public class SocialTests : PhoneTest
     public void LiveMosaicShrinksWhatTheCameraSeesIntoItsGrid()
     {
         Put("Camera/scene.jpg", Color.Yellow, Color.Blue, 320, 240);
+        Put("Music/Sun.jpg", Color.Yellow, Color.Yellow, 41, 41);
+        Put("Music/Sea.jpg", Color.Blue, Color.Blue, 42, 42);
         Phone.Start("/LiveMosaic.xaml");
         var page = (LiveMosaic)((App)Application.Current).RootFrame.Content;
         Func<string, WriteableBitmap> field = name => (WriteableBitmap)typeof(LiveMosaic).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
@@ -103,5 +105,8 @@ public class SocialTests : PhoneTest
         Assert.Equal(4900, grid.Children.Count);
         Assert.Equal(70, grid.ColumnDefinitions.Count);
         Assert.Equal(new object[] { 69, 68 }, new[] { grid.Children[4898].GetValue(Grid.RowProperty), grid.Children[4898].GetValue(Grid.ColumnProperty) });
+        Func<int, BitmapSource> cover = i => Wait(() => (BitmapSource)((System.Windows.Controls.Image)grid.Children[i]).Source);
+        Assert.Equal(41, cover(70 * 35 + 10).PixelWidth);
+        Assert.Equal(42, cover(70 * 35 + 60).PixelWidth);
     }
 }
