@@ -186,7 +186,8 @@ namespace ProjectMosaic
                 {
                     // Save the image into a stream
                     image.SaveJpeg(stream, image.PixelWidth, image.PixelHeight, 0, 100);
-                    // Create a new texture from this stream
+                    // Create a new texture from this stream, read from its start
+                    stream.Seek(0, SeekOrigin.Begin);
                     Texture2D texture = Texture2D.FromStream(GraphicsDevice, stream);
                     return texture;
                 }

@@ -86,7 +86,11 @@ namespace Microsoft.Xna.Framework.Graphics
         /// </summary>
         public static Texture2D FromStream(GraphicsDevice graphicsDevice, Stream stream)
         {
-            using (var bitmap = new System.Drawing.Bitmap(stream))
+            // Only what lies after the position is decoded: Mono's Bitmap would rewind the stream.
+            var rest = new MemoryStream();
+            stream.CopyTo(rest);
+            rest.Position = 0;
+            using (var bitmap = new System.Drawing.Bitmap(rest))
             {
                 var texture = new Texture2D(bitmap.Width, bitmap.Height);
                 var bits = bitmap.LockBits(new System.Drawing.Rectangle(0, 0, bitmap.Width, bitmap.Height),

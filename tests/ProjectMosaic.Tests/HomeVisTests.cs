@@ -74,4 +74,20 @@ public class HomeVisTests
         Assert.Equal(new Vector2(2, 1), found[1].Position);
         Assert.Equal(new byte[] { 200, 0, 5 }, new[] { found[1].Color.R, found[1].Color.G, found[1].Color.B });
     }
+
+    [Fact]
+    public void BitmapToTexture2DGivesTheBitmapsPixels()
+    {
+        var bitmap = new System.Windows.Media.Imaging.WriteableBitmap(12, 12);
+        for (int i = 0; i < bitmap.Pixels.Length; i++)
+            bitmap.Pixels[i] = unchecked((int)0xFFFF0000);
+
+        Texture2D texture = ProjectMosaic.Home.BitmapToTexture2D(null, bitmap);
+
+        Assert.Equal(12, texture.Width);
+        var pixels = new Color[144];
+        texture.GetData(pixels);
+        Assert.InRange(pixels[77].R, 240, 255);
+        Assert.InRange(pixels[77].B, 0, 15);
+    }
 }
