@@ -242,8 +242,7 @@ namespace ProjectMosaic
                                             }
 
                                             // This Set must run on every path. Without it the
-                                            // WaitOne below blocks the worker forever. In the
-                                            // picture loop, the early return on mustStop skips it.
+                                            // WaitOne below blocks the worker forever.
                                             syncEvent.Set();
                                             ErrorLogging.LineNumbers += "<br />\r\n21";
                                         });
@@ -429,7 +428,10 @@ namespace ProjectMosaic
                                                 // UI-thread job, because the flag can change while
                                                 // the job waits in the dispatcher queue.
                                                 if (mustStop)
+                                                {
+                                                    syncEvent.Set();
                                                     return;
+                                                }
 
                                                 BitmapImage tempBitmap = new BitmapImage();
                                                 tempBitmap.CreateOptions = BitmapCreateOptions.None;

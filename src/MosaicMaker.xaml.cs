@@ -297,6 +297,7 @@ namespace ProjectMosaic
                     if (ImageHashes.Images.Count == 0)
                     {
                         MessageBox.Show("You need to select a source that has one or more images. Please press the OK button on this message, and then your phone's back button to reselect the sources.");
+                        are.Set();
                         return;
                     }
 
@@ -336,6 +337,10 @@ namespace ProjectMosaic
                 // read.
                 are.WaitOne();
             }
+
+            // No bitmaps were made: no image was left for the chosen sources.
+            if (scaledWB == null)
+                return;
 
             DateTime startDT = DateTime.Now;
             Stats stats = null;
@@ -408,6 +413,9 @@ namespace ProjectMosaic
                 var dict = ImageHashes.Images.Where(h => h.PixelsThisRelatesTo.Count > 0).ToList();
                 foreach (ImageHash hashWithPixels in dict)
                 {
+                    if (mustStop)
+                        return;
+
                     using (var are = new AutoResetEvent(false))
                     {
 
@@ -416,7 +424,10 @@ namespace ProjectMosaic
                         Deployment.Current.Dispatcher.BeginInvoke(delegate
                         {
                             if (mustStop)
+                            {
+                                are.Set();
                                 return;
+                            }
 
                             using (var stream = myIsolatedStorage.OpenFile("\\images\\" + hashWithPixels.Hash, FileMode.Open, FileAccess.Read))
                             {
@@ -537,7 +548,8 @@ namespace ProjectMosaic
         {
             this.ApplicationBar.IsVisible = false;
             this.finalImage.Opacity = 0;
-            (finalImage.Child as UserControl).DataContext = null;
+            if (finalImage.Child != null)
+                (finalImage.Child as UserControl).DataContext = null;
             finalImage.Child = null;
             settingsPanel.Visibility = Visibility.Visible;
             initialImage.Source = null;
