@@ -55,7 +55,8 @@ namespace ProjectMosaic
             foreach (Album i in mediaLibrary.Albums.Where(a => a.HasArt))
             {
                 BitmapImage b = new BitmapImage();
-                b.SetSource(i.GetThumbnail());
+                using (Stream thumbnail = i.GetThumbnail())
+                    b.SetSource(thumbnail);
                 albumCovers.Add(new MosaicAlbum { Image = b, Color = ImageHashes.getDominantColor(new WriteableBitmap(b)) });
             }
 
@@ -81,6 +82,13 @@ namespace ProjectMosaic
             base.OnNavigatedTo(e);
         }
 
+        protected override void OnBackKeyPress(System.ComponentModel.CancelEventArgs e)
+        {
+            // Ends the frame pump once the page is left.
+            mustProcess = false;
+            base.OnBackKeyPress(e);
+        }
+
         private void StartCamera()
         {
             photoCamera = new PhotoCamera();
@@ -94,6 +102,9 @@ namespace ProjectMosaic
         /// </summary>
         private void photoCamera_Initialized(object sender, CameraOperationCompletedEventArgs e)
         {
+            if (!e.Succeeded)
+                return;
+
             if (photoCamera.IsFlashModeSupported(FlashMode.Auto))
                 photoCamera.FlashMode = FlashMode.Auto;
 
@@ -130,8 +141,8 @@ namespace ProjectMosaic
 
         /// <summary>
         /// Runs on its own thread. It blocks on the event until the previous frame finishes, then
-        /// queues the next frame on the UI thread. The loop never exits, and any exception ends it
-        /// silently.
+        /// queues the next frame on the UI thread. The loop ends once the page is left with Back, and
+        /// any exception ends it silently.
         /// </summary>
         private void PumpEffectFrames()
         {
@@ -139,7 +150,7 @@ namespace ProjectMosaic
             {
                 Action frameAction = null;
 
-                while (true)
+                while (mustProcess)
                 {
                     if (mustProcess)
                     {
@@ -187,7 +198,8 @@ namespace ProjectMosaic
 
             PortableTPL.Parallel.For(0, previewWriteableBitmap.Pixels.Length, i =>
             {
-                if (mustDoLine)
+                // Every other pixel a frame: the even ones while mustDoLine is set, else the odd ones.
+                if (mustDoLine == (i % 2 == 0))
                 {
                     int a, r, g, b;
                     GetARGB(previewWriteableBitmap.Pixels[i], out a, out r, out g, out b);
@@ -200,11 +212,9 @@ namespace ProjectMosaic
                                 ((Image)this.rectGrid.Children[i]).Source = nearest.Image;
                         });
                 }
-
-                mustDoLine = !mustDoLine;
             });
 
-            // Flipping once more after the loop changes which pixels the next frame starts on.
+            // Flipping after the loop changes which pixels the next frame handles.
             mustDoLine = !mustDoLine;
 
             bigBM.Invalidate();

@@ -22,6 +22,11 @@ namespace Microsoft.Devices
 
     public class CameraOperationCompletedEventArgs : EventArgs
     {
+        // The stand-in camera always starts.
+        public bool Succeeded
+        {
+            get { return true; }
+        }
     }
 
     public abstract class Camera
