@@ -131,7 +131,8 @@ namespace ProjectMosaic
                 // when drawing.
                 if (m.Pictures.Count > 1)
                 {
-                    bmp.SetSource(m.Pictures[rnd.Next(m.Pictures.Count)].GetThumbnail());
+                    using (Stream thumbnail = m.Pictures[rnd.Next(m.Pictures.Count)].GetThumbnail())
+                        bmp.SetSource(thumbnail);
                     // Each thumbnail is shrunk to 12x12 so that every particle is a tiny photo
                     // tile.
                     last.Texture = BitmapToTexture2D(SharedGraphicsDeviceManager.Current.GraphicsDevice, new WriteableBitmap(bmp).Resize(12, 12, WriteableBitmapExtensions.Interpolation.Bilinear));

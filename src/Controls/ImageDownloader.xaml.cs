@@ -125,11 +125,12 @@ namespace ProjectMosaic.Controls
                     store.DeleteFile("FBImages\\" + fileName);
                 }
 
-                IsolatedStorageFileStream imageFileOnStorage = store.CreateFile("FBImages\\" + fileName);
+                using (IsolatedStorageFileStream imageFileOnStorage = store.CreateFile("FBImages\\" + fileName))
+                {
+                    bm.SaveJpeg(imageFileOnStorage, bm.PixelWidth, bm.PixelHeight, 0, 100);
 
-                bm.SaveJpeg(imageFileOnStorage, bm.PixelWidth, bm.PixelHeight, 0, 100);
-
-                imageFileOnStorage.Close();
+                    imageFileOnStorage.Close();
+                }
             }
 
 

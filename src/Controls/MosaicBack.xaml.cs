@@ -39,7 +39,8 @@ namespace ProjectMosaic.Controls
                     BitmapImage bmp = new BitmapImage();
                     // CreateOptions None decodes at once rather than deferring the decode.
                     bmp.CreateOptions = BitmapCreateOptions.None;
-                    bmp.SetSource(p.GetThumbnail());
+                    using (System.IO.Stream thumbnail = p.GetThumbnail())
+                        bmp.SetSource(thumbnail);
                     Image image = new Image()
                     {
                         Source = bmp,
