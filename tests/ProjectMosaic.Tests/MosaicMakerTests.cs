@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.IO.IsolatedStorage;
+using System.Linq;
 using Microsoft.Phone;
 using ProjectMosaic.Controls;
 using ProjectMosaic.Data;
@@ -95,8 +96,31 @@ public class MosaicMakerTests : PhoneTest
         Index((Color.Red, SourceBlockType.PicturesHub));
         Save(Path.Combine(home, "photo.png"), 64, 48, (g, w, h) => g.Clear(Color.Red), ImageFormat.Png);
         Phone.Start("/MosaicMaker.xaml?sources=zune,");
+        System.Threading.ThreadPool.GetAvailableThreads(out int idle, out _);
         Assert.Contains("MessageBox: You need to select a source that has one or more images.", Run("tap chooseImageBtn", "photo.png", "sleep 0.5"));
+        // The worker that made the mosaic has ended.
+        System.Threading.ThreadPool.GetAvailableThreads(out int idleAfter, out _);
+        Assert.Equal(idle, idleAfter);
         Assert.DoesNotContain("AppBar", Run("show"));
+    }
+
+    [Fact]
+    public void BackWhileTheMosaicIsDrawnEndsItsWorker()
+    {
+        // 300 thumbnails of other colours, so that drawing takes a while.
+        Index(Enumerable.Range(0, 300).Select(n => (Color.FromArgb(n % 256, n * 7 % 256, n * 13 % 256), SourceBlockType.PicturesHub)).ToArray());
+        Save(Path.Combine(home, "photo.png"), 640, 480, (g, w, h) => g.FillRectangle(new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 0), new Point(w, h), Color.Red, Color.Cyan), 0, 0, w, h), ImageFormat.Png);
+        foreach (string slide in new[] { "picturesSlide", "albumSlide", "contactSlide" })
+            Save(Path.Combine(home, "IsolatedStore", "images", slide + ".jpg"), 80, 80, (g, w, h) => g.Clear(Color.Gray), ImageFormat.Jpeg);
+        Phone.Start("/SourceSelector.xaml");
+        Run("tap picturesSource.clickCover", "tap doneBtn", "tap bestRadio", "sleep 0.5");
+        System.Threading.ThreadPool.GetAvailableThreads(out int idle, out _);
+        Run("tap chooseImageBtn", "photo.png");
+        for (int i = 0; i < 500 && !Run("show").Contains("\"Drawing...\""); i++)
+            Run("sleep 0.01");
+        Assert.StartsWith("Page /SourceSelector.xaml", Run("back", "sleep 0.5", "show"));
+        System.Threading.ThreadPool.GetAvailableThreads(out int idleAfter, out _);
+        Assert.Equal(idle, idleAfter);
     }
 
     [Fact]
