@@ -186,10 +186,9 @@ namespace ProjectMosaic
                                                     // add image to the slide
                                                     if (numInContactSlide < 100)
                                                     {
-                                                        // Integer division happens before the cast, so
-                                                        // Ceiling does nothing here. Item 0 gives row 0 and
-                                                        // column 0, item 10 row 1 and column 0.
-                                                        int row = (int)Math.Ceiling((double)(numInContactSlide / 10));
+                                                        // Item 0 gives row 0 and column 0, item 10 row 1 and
+                                                        // column 0.
+                                                        int row = numInContactSlide / 10;
                                                         int column = numInContactSlide % 10;
                                                         // The full-size decoded image is scaled into the
                                                         // 80x80 cell, not the 30x30 resample.
@@ -294,7 +293,7 @@ namespace ProjectMosaic
                         {
                             ErrorLogging.LineNumbers += "<br />\r\n27";
                             // load in album art
-                            foreach (Album pic in allAlbums)
+                            foreach (Album album in allAlbums)
                             {
                                 try
                                 {
@@ -312,7 +311,7 @@ namespace ProjectMosaic
                                                 tempBitmap.CreateOptions = BitmapCreateOptions.None;
                                                 // GetThumbnail is used rather than the full image,
                                                 // which keeps decode time and memory small.
-                                                tempBitmap.SetSource(pic.GetThumbnail());
+                                                tempBitmap.SetSource(album.GetThumbnail());
                                                 WriteableBitmap temp = new WriteableBitmap(tempBitmap);
 
                                                 WriteableBitmap resampled = temp.Resize(30, 30, WriteableBitmapExtensions.Interpolation.Bilinear);
@@ -320,7 +319,7 @@ namespace ProjectMosaic
                                                 // add image to the slide
                                                 if (numInAlbumSlide < 100)
                                                 {
-                                                    int row = (int)Math.Ceiling((double)(numInAlbumSlide / 10));
+                                                    int row = numInAlbumSlide / 10;
                                                     int column = numInAlbumSlide % 10;
                                                     albumSlide.Blit(new Rect(column * _whOfSlideBlocks, row * _whOfSlideBlocks, _whOfSlideBlocks, _whOfSlideBlocks), temp,
                                                         new Rect(0, 0, temp.PixelWidth, temp.PixelHeight));
@@ -445,7 +444,7 @@ namespace ProjectMosaic
                                                 // add image to the slide
                                                 if (numInPicturesSlide < 100)
                                                 {
-                                                    int row = (int)Math.Ceiling((double)(numInPicturesSlide / 10));
+                                                    int row = numInPicturesSlide / 10;
                                                     int column = numInPicturesSlide % 10;
                                                     picturesSlide.Blit(new Rect(column * _whOfSlideBlocks, row * _whOfSlideBlocks, _whOfSlideBlocks, _whOfSlideBlocks), temp,
                                                         new Rect(0, 0, temp.PixelWidth, temp.PixelHeight));

@@ -45,7 +45,6 @@ namespace ProjectMosaic.Data
                         {
                             appVersionFound = true;
                             line = line.Substring(index + 20);
-                            int index2 = line.IndexOf("\"");
                         }
                     }
 

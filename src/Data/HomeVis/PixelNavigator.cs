@@ -28,7 +28,7 @@ namespace ProjectMosaic.Data.HomeVis
                      // Row-major index to x,y: width 4 and index 9 give (1, 2).
                      colorLocations.Add(new FoundPixelData()
                      {
-                         Position = new Microsoft.Xna.Framework.Vector2((float)(index % texture.Width), (float)(index / texture.Width)),
+                         Position = new Microsoft.Xna.Framework.Vector2(index % texture.Width, index / texture.Width),
                          Color = eachColor
 
                      });
