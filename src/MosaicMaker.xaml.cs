@@ -267,7 +267,7 @@ namespace ProjectMosaic
 
                     // The image limit is applied before the source filter, so fewer than the limit
                     // may remain.
-                    ImageHashes.Images = (IsolatedStorageSettings.ApplicationSettings["index"] as List<ImageHash>).ToList().Take(_numImagesToUse).ToList();
+                    ImageHashes.Images = (IsolatedStorageSettings.ApplicationSettings["index"] as List<ImageHash>).Take(_numImagesToUse).ToList();
 
 
                     // Iterates a copy because entries are removed from the live list inside the
@@ -352,8 +352,8 @@ namespace ProjectMosaic
                 int which = 0;
                 // A higher accuracy setting gives a smaller value here; full accuracy is passed as
                 // a separate flag.
-                var is64 = 10 - _settings.Accuracy;
-                var is255 = _settings.Accuracy == _settings.MaxAccuracy;
+                var allowedColorVariation = _settings.MaxAccuracy - _settings.Accuracy;
+                var perfectColor = _settings.Accuracy == _settings.MaxAccuracy;
 
                 for (int px = 0; px < scaledWB.Pixels.Length; px++)
                 {
@@ -365,7 +365,7 @@ namespace ProjectMosaic
                         return;
 
                     GetARGB(scaledWB.Pixels[px], out a, out r, out g, out b);
-                    ImageHashes.AddPixelForImage(Color.FromArgb((byte)a,(byte)r,(byte)g,(byte)b), (int)is64, is255, px);
+                    ImageHashes.AddPixelForImage(Color.FromArgb((byte)a,(byte)r,(byte)g,(byte)b), (int)allowedColorVariation, perfectColor, px);
 
                     which++;
                     // Progress is posted roughly every 100 pixels so the dispatcher queue is not
@@ -375,7 +375,7 @@ namespace ProjectMosaic
                         Deployment.Current.Dispatcher.BeginInvoke(delegate
                         {
                             which = 0;
-                            double percent = ((double)px / (double)scaledWB.Pixels.Length);
+                            double percent = ((double)px / scaledWB.Pixels.Length);
                             SystemTray.ProgressIndicator.Value = percent;
 
                             //Get the avg estimated time now that it's performing steady-state
@@ -410,8 +410,8 @@ namespace ProjectMosaic
                 }
 
                 // Only thumbnails that matched at least one pixel are loaded from storage.
-                var dict = ImageHashes.Images.Where(h => h.PixelsThisRelatesTo.Count > 0).ToList();
-                foreach (ImageHash hashWithPixels in dict)
+                var imagesWithPixels = ImageHashes.Images.Where(h => h.PixelsThisRelatesTo.Count > 0).ToList();
+                foreach (ImageHash hashWithPixels in imagesWithPixels)
                 {
                     if (mustStop)
                         return;
@@ -438,7 +438,7 @@ namespace ProjectMosaic
                                 {
                                     // Index 130 in a 64-wide grid is row 2, column 2, so the block
                                     // lands at 16,16 with block size 8.
-                                    var toRow = (int)Math.Ceiling((double)(pixIndex / scaledWB.PixelWidth));
+                                    var toRow = pixIndex / scaledWB.PixelWidth;
 
 
                                     var toCol = pixIndex % (scaledWB.PixelWidth);
@@ -465,7 +465,7 @@ namespace ProjectMosaic
                 {
                     TimeTaken = ((int)DateTime.Now.Subtract(startDT).TotalSeconds) + " seconds",
                     TotalBlocks = scaledWB.Pixels.Length.ToString(),
-                    TotalUnique = dict.Count.ToString(),
+                    TotalUnique = imagesWithPixels.Count.ToString(),
                     TotalPixels = (renderSurfaceWB.PixelWidth * renderSurfaceWB.PixelHeight).ToString()
                 };
             }
@@ -521,7 +521,7 @@ namespace ProjectMosaic
                                             IsVisible = true
 
                                         });
-            var MM = new MediaLibrary();
+            var mediaLibrary = new MediaLibrary();
 
             using (var stream = new MemoryStream())
             {
@@ -529,14 +529,14 @@ namespace ProjectMosaic
                 renderSurfaceWB.SaveJpeg(stream, renderSurfaceWB.PixelWidth, renderSurfaceWB.PixelHeight, 0, 100);
 
                 // The name uses the time of day, so saves within the same minute share one name.
-                var _filename = "Mosaic(" + DateTime.Now.ToShortTimeString() + ")";
+                var filename = "Mosaic(" + DateTime.Now.ToShortTimeString() + ")";
                 
-                MM.SavePicture(_filename, stream.ToArray());
+                mediaLibrary.SavePicture(filename, stream.ToArray());
                 SystemTray.SetProgressIndicator(this, null);
-                MessageBox.Show("Saved as \"" + _filename + ".jpg\" in your pictures hub!");
+                MessageBox.Show("Saved as \"" + filename + ".jpg\" in your pictures hub!");
 
                 _isSaving = false;
-                MM = null;
+                mediaLibrary = null;
                 stream.Close();
             }
         }
