@@ -76,7 +76,7 @@ namespace ProjectMosaic
         /// Each time this runs, "imagelimit" is overwritten with 2000, whether or not a value is
         /// already stored. Storage errors are swallowed so the home page never fails on this step.
         /// </summary>
-        private void TryGetLimit()
+        private void TrySetLimit()
         {
             try
             {
@@ -104,15 +104,12 @@ namespace ProjectMosaic
         /// </summary>
         private void GeneratePixelsForImage(List<FoundPixelData> points, int textureWidth, int textureHeight, bool mustScatter = false)
         {
-            int done = 0;
             // Integer division centres the texture on the back buffer. For example, a 200-wide
             // texture on a 480-wide buffer gives an offset of 240 - 100 = 140.
             float xOffset = (SharedGraphicsDeviceManager.DefaultBackBufferWidth / 2) - (textureWidth / 2);
             float yOffset = (SharedGraphicsDeviceManager.DefaultBackBufferHeight / 2) - (textureHeight / 2);
 
-            int counter = 0;
-
-            var m = new MediaLibrary();
+            var mediaLibrary = new MediaLibrary();
 
             foreach (var p in points)
             {
@@ -129,18 +126,14 @@ namespace ProjectMosaic
                 var bmp = new BitmapImage();
                 // With one picture or fewer, no texture is assigned. Such particles are skipped
                 // when drawing.
-                if (m.Pictures.Count > 1)
+                if (mediaLibrary.Pictures.Count > 1)
                 {
-                    using (Stream thumbnail = m.Pictures[rnd.Next(m.Pictures.Count)].GetThumbnail())
+                    using (Stream thumbnail = mediaLibrary.Pictures[rnd.Next(mediaLibrary.Pictures.Count)].GetThumbnail())
                         bmp.SetSource(thumbnail);
                     // Each thumbnail is shrunk to 12x12 so that every particle is a tiny photo
                     // tile.
                     last.Texture = BitmapToTexture2D(SharedGraphicsDeviceManager.Current.GraphicsDevice, new WriteableBitmap(bmp).Resize(12, 12, WriteableBitmapExtensions.Interpolation.Bilinear));
                 }
-
-
-                done++;
-                counter++;
             }
         }
 
@@ -347,7 +340,7 @@ namespace ProjectMosaic
         {
             // The image limit is stored only after the button animation finishes, not while the
             // page is loading.
-            TryGetLimit();
+            TrySetLimit();
         }
 
         private void removeAdvertsBtn_Click(object sender, RoutedEventArgs e)

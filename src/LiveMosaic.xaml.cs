@@ -52,10 +52,10 @@ namespace ProjectMosaic
         void LiveMosaic_Loaded(object sender, RoutedEventArgs e)
         {
             MediaLibrary mediaLibrary = new MediaLibrary();
-            foreach (Album i in mediaLibrary.Albums.Where(a => a.HasArt))
+            foreach (Album album in mediaLibrary.Albums.Where(a => a.HasArt))
             {
                 BitmapImage b = new BitmapImage();
-                using (Stream thumbnail = i.GetThumbnail())
+                using (Stream thumbnail = album.GetThumbnail())
                     b.SetSource(thumbnail);
                 albumCovers.Add(new MosaicAlbum { Image = b, Color = ImageHashes.getDominantColor(new WriteableBitmap(b)) });
             }
@@ -185,7 +185,7 @@ namespace ProjectMosaic
             Size size = photoCamera.PreviewResolution;
             // The buffer length is width times height of the preview, one ARGB int per pixel; for
             // example 640x480 needs 307,200.
-            int[] pixels = new int[Convert.ToInt32(size.Width * photoCamera.PreviewResolution.Height)];
+            int[] pixels = new int[Convert.ToInt32(size.Width * size.Height)];
 
             photoCamera.GetPreviewBufferArgb32(pixels);
 
@@ -242,10 +242,10 @@ namespace ProjectMosaic
         {
             // color is signed, so the shift keeps the sign. An alpha of 0x80 or more comes out
             // negative here; GetColorFromArgb masks it back with 0xFF.
-            a = (int)(color >> 24);
-            r = (int)(color & 0x00FF0000) >> 16;
-            g = (int)(color & 0x0000FF00) >> 8;
-            b = (int)(color & 0x000000FF);
+            a = color >> 24;
+            r = (color & 0x00FF0000) >> 16;
+            g = (color & 0x0000FF00) >> 8;
+            b = color & 0x000000FF;
         }
 
         /// <summary>
@@ -254,10 +254,10 @@ namespace ProjectMosaic
         /// </summary>
         protected int GetColorFromArgb(int a, int r, int g, int b)
         {
-            int c = ((int)(a & 0xFF) << 24) |
-                    ((int)(r & 0xFF) << 16) |
-                    ((int)(g & 0xFF) << 8) | 
-                    ((int)(b & 0xFF));
+            int c = ((a & 0xFF) << 24) |
+                    ((r & 0xFF) << 16) |
+                    ((g & 0xFF) << 8) | 
+                    (b & 0xFF);
             return c;
         }
     }
