@@ -11,7 +11,7 @@ using ProjectMosaic.Data;
 using Xunit;
 using Color = System.Windows.Media.Color;
 
-// Issue 4: the indexing job on the stand-in phone, and the rules of Data/ImageHashes.
+// The indexing job on the stand-in phone, and the rules of Data/ImageHashes.
 public class IndexerTests : PhoneTest
 {
 
