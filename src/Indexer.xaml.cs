@@ -178,7 +178,8 @@ namespace ProjectMosaic
                                                 {
                                                     BitmapImage tempBitmap = new BitmapImage();
                                                     tempBitmap.CreateOptions = BitmapCreateOptions.None;
-                                                    tempBitmap.SetSource(stream);
+                                                    using (stream)
+                                                        tempBitmap.SetSource(stream);
                                                     WriteableBitmap temp = new WriteableBitmap(tempBitmap);
 
                                                     WriteableBitmap resampled = temp.Resize(30, 30, WriteableBitmapExtensions.Interpolation.Bilinear);
@@ -311,7 +312,8 @@ namespace ProjectMosaic
                                                 tempBitmap.CreateOptions = BitmapCreateOptions.None;
                                                 // GetThumbnail is used rather than the full image,
                                                 // which keeps decode time and memory small.
-                                                tempBitmap.SetSource(album.GetThumbnail());
+                                                using (var thumbnail = album.GetThumbnail())
+                                                    tempBitmap.SetSource(thumbnail);
                                                 WriteableBitmap temp = new WriteableBitmap(tempBitmap);
 
                                                 WriteableBitmap resampled = temp.Resize(30, 30, WriteableBitmapExtensions.Interpolation.Bilinear);
@@ -435,7 +437,8 @@ namespace ProjectMosaic
                                                 BitmapImage tempBitmap = new BitmapImage();
                                                 tempBitmap.CreateOptions = BitmapCreateOptions.None;
 
-                                                tempBitmap.SetSource(pic.GetThumbnail());
+                                                using (var thumbnail = pic.GetThumbnail())
+                                                    tempBitmap.SetSource(thumbnail);
                                                 
                                                 WriteableBitmap temp = new WriteableBitmap(tempBitmap);
 
