@@ -135,6 +135,8 @@ namespace ProjectMosaic
                     last.Texture = BitmapToTexture2D(SharedGraphicsDeviceManager.Current.GraphicsDevice, new WriteableBitmap(bmp).Resize(12, 12, WriteableBitmapExtensions.Interpolation.Bilinear));
                 }
             }
+
+            mediaLibrary.Dispose();
         }
 
         /// <summary>
@@ -204,6 +206,12 @@ namespace ProjectMosaic
             .Current
             .GraphicsDevice.SetSharingMode(true);
 
+            // The previous navigation's sprite batch and render target are released first.
+            if (spriteBatch != null)
+                spriteBatch.Dispose();
+            if (_renderTarget != null)
+                _renderTarget.Dispose();
+
             // Create the Sprite Batch
             this.spriteBatch = new SpriteBatch(SharedGraphicsDeviceManager.Current.GraphicsDevice);
             // The render target matches the back buffer size and is created again on every
@@ -228,6 +236,9 @@ namespace ProjectMosaic
             // OnDraw skips it.
             Dispatcher.BeginInvoke(() =>
             {
+                // The previous navigation's renderer is released first.
+                if (renderer != null)
+                    renderer.Dispose();
                 // Create the UIElement Wrapper
                 this.renderer = new UIElementRenderer(this, 480, 800);
             });

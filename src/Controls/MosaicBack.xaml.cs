@@ -52,6 +52,7 @@ namespace ProjectMosaic.Controls
                     // Inserting at index 0 puts each new thumbnail at the front of the wrap panel.
                     imageWrap.Children.Insert(0, image);
                 }
+                mediaLibrary.Dispose();
 
                 fadeInBackSB.Begin();
             }

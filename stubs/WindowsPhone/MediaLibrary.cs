@@ -27,6 +27,12 @@ namespace Microsoft.Xna.Framework.Media
             get { return new AlbumCollection(PhoneFolder.Files("Music").Select(f => new Album(f))); }
         }
 
+        // The phone's library holds a connection to its store; this one reads the folder afresh on
+        // each call and holds nothing.
+        public void Dispose()
+        {
+        }
+
         /// <summary>
         /// Stores a JPEG in the pictures hub as &lt;name&gt;.jpg.
         /// </summary>

@@ -57,6 +57,12 @@ namespace Microsoft.Xna.Framework.Graphics
         public void End()
         {
         }
+
+        // Nothing is held on a device here, so releasing (here and for textures and the renderer)
+        // does nothing.
+        public void Dispose()
+        {
+        }
     }
 
     /// <summary>
@@ -79,6 +85,10 @@ namespace Microsoft.Xna.Framework.Graphics
         public void GetData(Color[] data)
         {
             Array.Copy(pixels, data, pixels.Length);
+        }
+
+        public void Dispose()
+        {
         }
 
         /// <summary>
@@ -145,6 +155,10 @@ namespace Microsoft.Xna.Framework.Graphics
         public Texture2D Texture { get; private set; }
 
         public void Render()
+        {
+        }
+
+        public void Dispose()
         {
         }
     }
