@@ -471,6 +471,11 @@ namespace ProjectMosaic
             }
             Dispatcher.BeginInvoke(() =>
                                        {
+                                           // Back may have come after the last thumbnail, and
+                                           // the page has released the mosaic.
+                                           if (mustStop)
+                                               return;
+
                                            statContainer.DataContext = stats;
 
 
