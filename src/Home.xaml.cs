@@ -115,7 +115,7 @@ namespace ProjectMosaic
             {
                 // Particles start at x 1..478 and y 0..-199, so they begin at or above the top
                 // edge and fall into place.
-                particleList.Add(new Particle(GetRandomColor(), new Vector2(rnd.Next(1, 479), (float)-rnd.Next(200)), 0));
+                particleList.Add(new Particle(GetRandomColor(), new Vector2(rnd.Next(1, 479), -rnd.Next(200)), 0));
 
                 var last = particleList.LastOrDefault();
 
@@ -155,9 +155,9 @@ namespace ProjectMosaic
                 }
 
                 if (mustRandomize)
-                    particleList.Add(new Particle(GetRandomColor(), new Vector2(rnd.Next(1, 479), (float)-rnd.Next(50)), rnd.Next(-4, 4)));
+                    particleList.Add(new Particle(GetRandomColor(), new Vector2(rnd.Next(1, 479), -rnd.Next(50)), rnd.Next(-4, 4)));
                 else
-                    particleList.Add(new Particle(GetRandomColor(), new Vector2(rnd.Next(1, 479), (float)-rnd.Next(200)), 0));
+                    particleList.Add(new Particle(GetRandomColor(), new Vector2(rnd.Next(1, 479), -rnd.Next(200)), 0));
             }
         }
 
@@ -184,8 +184,7 @@ namespace ProjectMosaic
                     image.SaveJpeg(stream, image.PixelWidth, image.PixelHeight, 0, 100);
                     // Create a new texture from this stream, read from its start
                     stream.Seek(0, SeekOrigin.Begin);
-                    Texture2D texture = Texture2D.FromStream(GraphicsDevice, stream);
-                    return texture;
+                    return Texture2D.FromStream(GraphicsDevice, stream);
                 }
             }
             catch

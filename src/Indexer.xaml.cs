@@ -612,7 +612,7 @@ namespace ProjectMosaic
             {
                 // If _totalImagesToLoad is 0, double division gives NaN or Infinity, not an
                 // exception.
-                SystemTray.ProgressIndicator.Value = ((double)numberDone) / Convert.ToDouble(_totalImagesToLoad);
+                SystemTray.ProgressIndicator.Value = numberDone / Convert.ToDouble(_totalImagesToLoad);
             }
 
             ErrorLogging.LineNumbers += "<br />\r\nprogress " + numberDone + "/" + _totalImagesToLoad;

@@ -230,9 +230,7 @@ namespace ProjectMosaic
             g = 255 - g;
             b = 255 - b;
 
-            int c = GetColorFromArgb(a, r, g, b);
-
-            return c;
+            return GetColorFromArgb(a, r, g, b);
         }
 
         /// <summary>
@@ -254,11 +252,10 @@ namespace ProjectMosaic
         /// </summary>
         protected int GetColorFromArgb(int a, int r, int g, int b)
         {
-            int c = ((a & 0xFF) << 24) |
+            return ((a & 0xFF) << 24) |
                     ((r & 0xFF) << 16) |
                     ((g & 0xFF) << 8) | 
                     (b & 0xFF);
-            return c;
         }
     }
 }

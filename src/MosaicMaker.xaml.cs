@@ -216,8 +216,7 @@ namespace ProjectMosaic
             g = 255 - g;
             b = 255 - b;
 
-            int negativeColor = GetColorFromArgb(a, r, g, b);
-            return negativeColor;
+            return GetColorFromArgb(a, r, g, b);
         }
 
         /// <summary>
@@ -237,8 +236,7 @@ namespace ProjectMosaic
         {
             // Each channel is masked to its low 8 bits before packing, so out-of-range values
             // cannot spill into neighbouring channels.
-            int newcolor = ((a & 0xFF) << 24) | ((r & 0xFF) << 16) | ((g & 0xFF) << 8) | (b & 0xFF);
-            return newcolor;
+            return ((a & 0xFF) << 24) | ((r & 0xFF) << 16) | ((g & 0xFF) << 8) | (b & 0xFF);
         }
 
         /// <summary>

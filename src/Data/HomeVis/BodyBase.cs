@@ -30,9 +30,7 @@ namespace ProjectMosaic.Data.HomeVis
             comp *= comp;
             double up = G * (Weight * weight);
 
-            double ans = up / comp;
-
-            return (float)ans;
+            return (float)(up / comp);
         }
     }
 }
