@@ -239,7 +239,7 @@ namespace ProjectMosaic
                 if (renderer != null)
                     renderer.Dispose();
                 // Create the UIElement Wrapper
-                this.renderer = new UIElementRenderer(this, 480, 800);
+                this.renderer = new UIElementRenderer(this, SharedGraphicsDeviceManager.DefaultBackBufferWidth, SharedGraphicsDeviceManager.DefaultBackBufferHeight);
             });
         }
 

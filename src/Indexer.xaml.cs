@@ -96,9 +96,9 @@ namespace ProjectMosaic
         private void DoContacts()
         {
             ErrorLogging.LineNumbers += "<br />\r\n1";
-            Contacts cons = new Contacts();
+            Contacts contacts = new Contacts();
             
-            cons.SearchCompleted += new EventHandler<ContactsSearchEventArgs>(delegate(object se, ContactsSearchEventArgs ev)
+            contacts.SearchCompleted += new EventHandler<ContactsSearchEventArgs>(delegate(object se, ContactsSearchEventArgs ev)
             {
                 ErrorLogging.LineNumbers += "<br />\r\n2";
                 using (IsolatedStorageFile myIsolatedStorage = IsolatedStorageFile.GetUserStoreForApplication())
@@ -597,7 +597,7 @@ namespace ProjectMosaic
 
             // An empty filter with FilterKind.None asks for all contacts. Results may be null, and
             // the handler above allows for that.
-            cons.SearchAsync(string.Empty, FilterKind.None, null);
+            contacts.SearchAsync(string.Empty, FilterKind.None, null);
         }
 
         /// <summary>

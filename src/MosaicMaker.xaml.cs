@@ -95,12 +95,12 @@ namespace ProjectMosaic
             {
 
 
-                var bsourceimage = new BitmapImage();
-                bsourceimage.SetSource(e.ChosenPhoto);
+                var sourceImage = new BitmapImage();
+                sourceImage.SetSource(e.ChosenPhoto);
 
 
-                int origWidth = bsourceimage.PixelWidth;
-                int origHeight = bsourceimage.PixelHeight;
+                int origWidth = sourceImage.PixelWidth;
+                int origHeight = sourceImage.PixelHeight;
 
                 // sane person get used to seeing a square image of 640x640 if they specify the resolution is "good" 
                 // so we will resize the image to a more square like 640x640 aspect in general
@@ -109,7 +109,7 @@ namespace ProjectMosaic
 
                 // The width is scaled to 640 and the height by the same factor to keep the aspect
                 // ratio; a 1280x960 photo becomes 640x480.
-                var origWB = new WriteableBitmap(bsourceimage).Resize((int)(origWidth * scale), (int)(origHeight * scale),
+                var origWB = new WriteableBitmap(sourceImage).Resize((int)(origWidth * scale), (int)(origHeight * scale),
                                                                       WriteableBitmapExtensions.Interpolation.
                                                                           Bilinear);
 
@@ -151,15 +151,15 @@ namespace ProjectMosaic
         {
             if (NavigationContext.QueryString.ContainsKey("sources"))
             {
-                var ssrc = NavigationContext.QueryString["sources"];
+                var sources = NavigationContext.QueryString["sources"];
 
-                if (ssrc.Contains("facebook"))
+                if (sources.Contains("facebook"))
                     _facebook = true;
 
-                if (ssrc.Contains("pictures"))
+                if (sources.Contains("pictures"))
                     _pictures = true;
 
-                if (ssrc.Contains("zune"))
+                if (sources.Contains("zune"))
                     _zune = true;
             }
 
@@ -347,7 +347,7 @@ namespace ProjectMosaic
             //main workload - build dictionary
             using (var myIsolatedStorage = IsolatedStorageFile.GetUserStoreForApplication())
             {
-                int which = 0;
+                int pixelsSinceProgress = 0;
                 // A higher accuracy setting gives a smaller value here; full accuracy is passed as
                 // a separate flag.
                 var allowedColorVariation = _settings.MaxAccuracy - _settings.Accuracy;
@@ -365,14 +365,14 @@ namespace ProjectMosaic
                     GetARGB(scaledWB.Pixels[px], out a, out r, out g, out b);
                     ImageHashes.AddPixelForImage(Color.FromArgb((byte)a,(byte)r,(byte)g,(byte)b), (int)allowedColorVariation, perfectColor, px);
 
-                    which++;
+                    pixelsSinceProgress++;
                     // Progress is posted roughly every 100 pixels so the dispatcher queue is not
                     // flooded.
-                    if (which > 100)
+                    if (pixelsSinceProgress > 100)
                     {
                         Deployment.Current.Dispatcher.BeginInvoke(delegate
                         {
-                            which = 0;
+                            pixelsSinceProgress = 0;
                             double percent = ((double)px / scaledWB.Pixels.Length);
                             SystemTray.ProgressIndicator.Value = percent;
 
