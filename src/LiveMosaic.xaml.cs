@@ -152,25 +152,22 @@ namespace ProjectMosaic
 
                 while (mustProcess)
                 {
-                    if (mustProcess)
+                    pauseFramesEvent.WaitOne();
+                    pauseFramesEvent.Reset();
+
+                    var dispatcher = Deployment.Current.Dispatcher;
+
+                    // The delegate is built once and reused for every frame.
+                    if (frameAction == null)
                     {
-                        pauseFramesEvent.WaitOne();
-                        pauseFramesEvent.Reset();
-
-                        var dispatcher = Deployment.Current.Dispatcher;
-
-                        // The delegate is built once and reused for every frame.
-                        if (frameAction == null)
+                        frameAction = () =>
                         {
-                            frameAction = () =>
-                            {
-                                this.ProcessFrame();
-                                pauseFramesEvent.Set();
-                            };
-                        }
-
-                        dispatcher.BeginInvoke(frameAction);
+                            this.ProcessFrame();
+                            pauseFramesEvent.Set();
+                        };
                     }
+
+                    dispatcher.BeginInvoke(frameAction);
                 }
             }
             catch { }
@@ -253,9 +250,9 @@ namespace ProjectMosaic
         protected int GetColorFromArgb(int a, int r, int g, int b)
         {
             return ((a & 0xFF) << 24) |
-                    ((r & 0xFF) << 16) |
-                    ((g & 0xFF) << 8) | 
-                    (b & 0xFF);
+                   ((r & 0xFF) << 16) |
+                   ((g & 0xFF) << 8) | 
+                   (b & 0xFF);
         }
     }
 }
